@@ -16,7 +16,6 @@ using Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection;
 using Syncfusion.Windows.Forms.Tools;
 using Ext_Partenrs_TopNav_Demo.Login;
 using System.Security;
-using Ext_Partenrs_TopNav_Demo.UserControls.Data_Information;
 using Ext_Partenrs_TopNav_Demo.Classes.Customs;
 
 namespace Ext_Partenrs_TopNav_Demo

@@ -2,7 +2,6 @@ using Ext_Partenrs_TopNav_Demo.Aitiseis;
 using Ext_Partenrs_TopNav_Demo.Classes;
 using Ext_Partenrs_TopNav_Demo.Classes.Customs;
 using Ext_Partenrs_TopNav_Demo.Classes.Models;
-using Ext_Partenrs_TopNav_Demo.Classes.SshDB;
 using Ext_Partenrs_TopNav_Demo.Login;
 using Ext_Partenrs_TopNav_Demo.Properties;
 using Ext_Partenrs_TopNav_Demo.UserControls;

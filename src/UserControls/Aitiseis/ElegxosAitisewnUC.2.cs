@@ -1,5 +1,6 @@
 using Ext_Partenrs_TopNav_Demo.Classes;
 using MySqlConnector;
+using static Ext_Partenrs_TopNav_Demo.UserControls.Dashboard;
 using System;
 using System.Collections.Generic;
 using System.Data;

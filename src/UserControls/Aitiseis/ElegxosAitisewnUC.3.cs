@@ -11,7 +11,6 @@ using Ext_Partenrs_TopNav_Demo.Classes.Models;
 using Ext_Partenrs_TopNav_Demo.Classes;
 using Ext_Partenrs_TopNav_Demo.Classes.Customs;
 using Ext_Partenrs_TopNav_Demo.Aitiseis;
-using Ext_Partenrs_TopNav_Demo.Classes.APIs.Vodafone;
 
 namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 {

@@ -1,6 +1,4 @@
-using AutocompleteMenuNS;
 using Ext_Partenrs_TopNav_Demo.Classes;
-using ExtPresentationAPI;
 using System;
 using System.ComponentModel;
 using System.Drawing;

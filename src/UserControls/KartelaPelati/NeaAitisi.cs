@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Ext_Partenrs_TopNav_Demo.Classes;
 using MySqlConnector;
+using static Ext_Partenrs_TopNav_Demo.UserControls.Dashboard;
 
 namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 {

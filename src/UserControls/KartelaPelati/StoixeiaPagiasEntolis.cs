@@ -1,5 +1,5 @@
 using Ext_Partenrs_TopNav_Demo.Classes;
-using Ext_Partenrs_TopNav_Demo.Classes.Blur_Transparency_Effect;
+using static Ext_Partenrs_TopNav_Demo.Classes.Blur_Transparency_Effect;
 using Ext_Partenrs_TopNav_Demo.Classes.Models;
 using Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati;
 using System;

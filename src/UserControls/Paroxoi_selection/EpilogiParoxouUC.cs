@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using static Ext_Partenrs_TopNav_Demo.Classes.StaticMethods;
 using static Ext_Partenrs_TopNav_Demo.Properties.Resources;
 
 namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
