@@ -148,6 +148,8 @@ namespace Ext_Partenrs_TopNav_Demo
             // GetRights fills the static username and rights fields, which the click handlers
             // later pass into the views. It must run before any of those views opens.
             GetRights();
+            // Fills the providers list that every view receives.
+            Init(items, UserControlpanel);
 
             // setting user label
             UserLabel();

@@ -9,6 +9,7 @@ using Ext_Partenrs_TopNav_Demo.Print_Aitisi;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using Syncfusion.Drawing;
+using RectangleF = Syncfusion.Drawing.RectangleF;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
 using Syncfusion.Pdf.Interactive;
@@ -23,6 +24,8 @@ namespace Ext_Partenrs_TopNav_Demo
         private string Date;
         private string Topos;
         private HttpListener _httpListener;
+        // The server the PDF templates are downloaded from (also read by PrintDialog_Heron).
+        internal static string FormsServer => Environment.GetEnvironmentVariable("FORMS_SERVER") ?? "http://127.0.0.1:8080";
         
         private PdfLoadedDocument mainLoaded = null;
         private PdfLoadedDocument inputPDFDocument = null;
@@ -99,7 +102,7 @@ namespace Ext_Partenrs_TopNav_Demo
             try
             {
                 //Load
-                byte[] documentBytes = new WebClient().DownloadData("http://203.0.113.10:8080/forms/newaitisi2026fix.pdf");
+                byte[] documentBytes = new WebClient().DownloadData(FormsServer + "/forms/newaitisi2026fix.pdf");
                 MemoryStream documentStream = new MemoryStream(documentBytes);
                 mainLoaded = new PdfLoadedDocument(documentStream);
 
@@ -413,8 +416,8 @@ namespace Ext_Partenrs_TopNav_Demo
                 mainLoaded = null;
 
                 string aitisiDownloadURL = _paroxosData.power_type == "aerio"
-                    ? "http://203.0.113.10:8080/forms/editable_gosp_gas_2025.pdf"
-                    : "http://203.0.113.10:8080/forms/editable_gosp_electricity_2025.pdf";
+                    ? FormsServer + "/forms/editable_gosp_gas_2025.pdf"
+                    : FormsServer + "/forms/editable_gosp_electricity_2025.pdf";
 
                 byte[] documentFormBytes = new WebClient().DownloadData(aitisiDownloadURL);
                 MemoryStream documentFormStream = new MemoryStream(documentFormBytes);
@@ -472,7 +475,7 @@ namespace Ext_Partenrs_TopNav_Demo
                 {
                     try
                     {
-                        string eidikosUrl = $"http://203.0.113.10:8080/forms/eidikoioroi/{Uri.EscapeDataString(_paroxosData.programma)}.pdf";
+                        string eidikosUrl = $"{FormsServer}/forms/eidikoioroi/{Uri.EscapeDataString(_paroxosData.programma)}.pdf";
                         eidikosBytes = new WebClient().DownloadData(eidikosUrl);
                         using (var ms = new MemoryStream(eidikosBytes))
                         {
@@ -578,12 +581,12 @@ namespace Ext_Partenrs_TopNav_Demo
                 }
                 catch { }
 
-                File.WriteAllBytes(mergedPath, mergedBytes);
                 try
                 {
                     string mergedFolder = System.IO.Path.GetDirectoryName(mergedPath);
                     if (!string.IsNullOrEmpty(mergedFolder))
                         Directory.CreateDirectory(mergedFolder);
+                    File.WriteAllBytes(mergedPath, mergedBytes);
 
                     using (var flattenedStream = new MemoryStream())
                     {

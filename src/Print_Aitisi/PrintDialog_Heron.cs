@@ -80,11 +80,11 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
                 // including null, uses the second one.
                 if (_paroxosData.paroxos == "Φυσικό Αέριο")
                 {
-                    remoteBase = "http://203.0.113.10:8080/faee/";
+                    remoteBase = PrintDialog.FormsServer + "/faee/";
                 }
                 else
                 {
-                    remoteBase = "http://203.0.113.10:8080/heron/";
+                    remoteBase = PrintDialog.FormsServer + "/heron/";
                 }
 
 

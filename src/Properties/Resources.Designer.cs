@@ -1893,6 +1893,13 @@ namespace Ext_Partenrs_TopNav_Demo.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap logo_aerioattikis_c {
+            get {
+                object obj = ResourceManager.GetObject("logo_aerioattikis_c", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap logo_norrevia_c {
             get {
                 object obj = ResourceManager.GetObject("logo_norrevia_c", resourceCulture);

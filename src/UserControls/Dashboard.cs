@@ -240,13 +240,15 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls
             if (adjust_gridview)
             {
                 // Dont show user with rights of elegxos or kataxwrisi the rest of the components
+                bool summaryShown = flowLayoutPanel2.Visible;
                 agent_panel.Visible = false;
                 imerominiaPanel.Visible = false;
                 flowLayoutPanel2.Visible = false;
 
                 // Moves the grids up into the space left by the hidden summary panel, plus 6 px of
-                // spacing. This runs on every call to Dashboard_Load.
-                tableLayoutPanel1.Location = new Point(tableLayoutPanel1.Location.X, tableLayoutPanel1.Location.Y - flowLayoutPanel2.Height - 6);
+                // spacing. Only when the panel is hidden, not again on every reload.
+                if (summaryShown)
+                    tableLayoutPanel1.Location = new Point(tableLayoutPanel1.Location.X, tableLayoutPanel1.Location.Y - flowLayoutPanel2.Height - 6);
 
                 ekkremotitaORbo_label.Text = "Αιτήσεις προς Καταχώρηση";
 
@@ -654,6 +656,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls
 
                 foreach (DataRow row in dataTable.Rows)
                 {
+                    // A row whose checker is not found shows no code, not the previous row's
+                    select = null;
+
                     // An empty checker_reserve is looked up as id 0. The code is taken from
                     // _model.backoffice, a local DataTable, so no extra query is made per row.
                     foreach (DataRow backoffice_users in _model.backoffice.Select("id = " + (string.IsNullOrEmpty(row["checker_reserve"].ToString()) ? 0 : int.Parse(row["checker_reserve"].ToString())) + ""))
@@ -754,7 +759,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls
             FillTwoDataGrids(nees_aitiseis_gridview, query);
 
             // Add query gets the rows ordered by id earliest date and also is reserved from the user
-            query = "SELECT (@cnt := @cnt + 1) AS `rowNumber`,id,arithmos_paroxis,paroxos,epwnymia,date FROM applications CROSS JOIN (SELECT @cnt := 0) AS n WHERE status = 'Προς Επεξεργασία' AND (applier_reserve = @UserId) ORDER BY id ASC";
+            // (a check is reserved in checker_reserve, see EditButtonClickOnDataGrid)
+            query = "SELECT (@cnt := @cnt + 1) AS `rowNumber`,id,arithmos_paroxis,paroxos,epwnymia,date FROM applications CROSS JOIN (SELECT @cnt := 0) AS n WHERE status = 'Προς Επεξεργασία' AND (checker_reserve = @UserId) ORDER BY id ASC";
 
             // Second data grid is filled with the data retrieved from db
             FillTwoDataGrids(desmevmenes_aitiseis_GridView, query, $"{_model.id}");
@@ -841,8 +847,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls
                 // Applies to if case only for kataxwrisi
                 string nome_of_user = null;
 
-                // If kataxwrisi
-                if (pros_elegxo_pros_kataxwrisi_comboBox.Text == "Προς Καταχώρηση")
+                // If kataxwrisi (also the default view, shown while no mode is chosen)
+                if (pros_elegxo_pros_kataxwrisi_comboBox.Text == "Προς Καταχώρηση" || pros_elegxo_pros_kataxwrisi_comboBox.Text == "")
                 {
                     nome_of_user = "UPDATE applications SET applier_reserve = @UserId, reserve_date = @Date, status = 'Προς Καταχώρηση' WHERE id = @Id";
 

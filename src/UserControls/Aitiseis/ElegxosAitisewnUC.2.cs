@@ -343,12 +343,13 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                         // send_application, so the two fields always hold the same value here.
                         neaAitisiData.tropos_oloklirwsis = (reader["send_application"].ToString());
                         neaAitisiData.id_pelati = (reader["id_pelati"].ToString());
+                        neaAitisiData.power_type = reader["power"].ToString();
                     }
                 }
             }
             // The model must be filled before the lookups below, since they filter on model
-            // values. power_type and paroxos_tagname are not set in this method, so they must be
-            // set beforehand.
+            // values. paroxos_tagname is not set in this method, so it must be set beforehand;
+            // power_type comes from the row, as the Dashboard's Edit hands on only id and provider.
             connection.Close();
 
             //TYPOS PAROXIS COMBOBOX FILLING

@@ -188,7 +188,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             this.roundedPanel1.Margin = new Padding(3, 0, 3, 3);
             this.roundedPanel1.Name = "roundedPanel1";
             this.roundedPanel1.Radius = 1;
-            this.roundedPanel1.Size = new System.Drawing.Size(7, 13475);
+            this.roundedPanel1.Size = new System.Drawing.Size(7, 567);
             this.roundedPanel1.TabIndex = 237;
             this.roundedPanel1.Thickness = ((float)(5));
             //

@@ -79,7 +79,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Xristes {
             int count = 0;
             foreach (DataRow user in _userModel.lista_sinergatwn.Rows) {
                 count++;
-                ComboBoxItem item = new ComboBoxItem();
+                Dashboard.ComboboxItem item = new Dashboard.ComboboxItem();
                 comboboxItems.Add(new ParentComboboxData(UserCode: user["user_code"].ToString(), ID: user["id"].ToString()));
             }
             // Bind the list to the ComboBox
