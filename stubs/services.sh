@@ -44,11 +44,13 @@ start_sftp() {
   if [ -f "$run/sshd.pid" ] && kill -0 "$(cat "$run/sshd.pid")" 2>/dev/null; then return; fi
   id "$SFTP_USER" >/dev/null 2>&1 || useradd -M -d / -s /usr/sbin/nologin "$SFTP_USER"
   echo "$SFTP_USER:$SFTP_PASSWORD" | chpasswd
-  root="$run/sftp-root"
-  mkdir -p "$root/storage/apps_files/zenith" "$root/storage/apps_files/heron" "$root/storage/apps_files/fysikoaerio" \
-           "$root/home/quadatix/public_html/shareduser"
+  # sshd wants every folder above a chroot root-owned and not writable by others, which a clone
+  # under /tmp is not: the chroot lies under /srv, and $run/sftp-root links to it.
+  root="/srv/crm-sftp/$DB_HOST"
+  mkdir -p "$root"/storage/apps_files/{zenith,heron,fysikoaerio} "$root"/home/quadatix/public_html/shareduser/{zenith,heron,fysikoaerio}
   chown root:root "$root"; chmod 755 "$root"
   chown -R "$SFTP_USER" "$root/storage" "$root/home"
+  ln -sfn "$root" "$run/sftp-root"
   [ -f "$run/ssh_host_ed25519_key" ] || ssh-keygen -q -t ed25519 -N '' -f "$run/ssh_host_ed25519_key"
   mkdir -p /run/sshd
   cat > "$run/sshd_config" <<CONF

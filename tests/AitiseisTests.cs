@@ -67,7 +67,6 @@ public class AitiseisTests
 
     static int[] List(string handler, UserModel model)
     {
-        AitiseisUC.filterString = null;
         var (form, view) = Menu<AitiseisUC>(handler, model);
         using (form) return Ids(view);
     }
@@ -124,20 +123,23 @@ public class AitiseisTests
     }
 
     [Fact]
-    public void DashboardCountersOpenThePendingListWithTheirFilterAndCaption()
+    public void DashboardCountersFilterTheNextListOnly()
     {
         Seed(Row(5531, "Εκκρεμότητα"), Row(5532, "Εκκρεμότητα CRM"));
         var model = Model();
-        var panel = new Panel();
-        var dash = new Dashboard(model, new neaAitisiData(), panel, null);
+        model.elegxos = "False";        // the agent layout of the Dashboard
+        var (form, dash) = Menu<Dashboard>("dashboardsfButton_Click", model);
+        using (form)
+        {
+            Ui.Call(dash, "totalEkkremotitesCrmLabel_Click", null, EventArgs.Empty);
+            var view = form.form1panel.Controls.OfType<AitiseisUC>().Single();
+            Assert.Equal(new[] { 5532 }, Ids(view));
+            Assert.Equal("Αιτήσεις με εκκρεμότητα", Ui.Field<AutoLabel>(view, "titleLabel").Text);
 
-        Ui.Call(dash, "totalEkkremotitesCrmLabel_Click", null, EventArgs.Empty);
-        var view = panel.Controls.OfType<AitiseisUC>().Single();
-        Assert.Equal(new[] { 5532 }, Ids(view));
-        Assert.Equal("Αιτήσεις με εκκρεμότητα", Ui.Field<AutoLabel>(view, "titleLabel").Text);
-
-        Ui.Call(dash, "allEkkremotitesLabel_Click", null, EventArgs.Empty);
-        Assert.Equal(new[] { 5531, 5532 }, Ids(panel.Controls.OfType<AitiseisUC>().Single()));
+            // The same list opened afterwards from the menu shows both pending rows.
+            Ui.Call(form, "aitiseis_aitiseismeekkremotitaButton_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { 5531, 5532 }, Ids(form.form1panel.Controls.OfType<AitiseisUC>().Single()));
+        }
     }
 
     [Fact]
@@ -187,41 +189,53 @@ public class AitiseisTests
     }
 
     [Fact]
-    public void DoubleClickOpensTheReadOnlyViewAndCloseReturnsToTheList()
+    public void DashboardRowOpensTheReadOnlyViewAndCloseReturnsToTheDashboard()
     {
         Seed(Row(5551, "Εκκρεμότητα", Partner, "Ήρων"));
         Db.Exec("UPDATE applications SET paratiriseis = 'λείπει λογαριασμός' WHERE id = 5551");
         Db.Exec("INSERT INTO comments (user, date, message, app_id) VALUES ('Backoffice', '2025-04-02 09:00:00', 'στείλτε λογαριασμό', 5551)");
-        AitiseisUC.filterString = null;
-        var (form, list) = Menu<AitiseisUC>("aitiseis_aitiseismeekkremotitaButton_Click", Model());
+        var model = Model();
+        model.elegxos = "False";        // the agent layout of the Dashboard
+        var (form, dash) = Menu<Dashboard>("dashboardsfButton_Click", model);
         using (form)
         {
-            // A header double-click opens nothing.
-            Ui.Call(list, "aitiseis_dataGridView_CellDoubleClick", Grid(list), new DataGridViewCellEventArgs(1, -1));
-            Assert.Single(form.form1panel.Controls);
-            Assert.Equal("Επωνυμία", Grid(list).Columns["epwnymia"].HeaderText);
-            Assert.False(Grid(list).Columns["power"].Visible);
+            var grid = Ui.Field<AdvancedDataGridView>(dash, "aitiseis_me_ekkremotita_gridview");
+            Ui.Pump(() => grid.Rows.Cast<DataGridViewRow>().Any(r => r.Cells["id"].Value?.ToString() == "5551"));
+            var row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["id"].Value?.ToString() == "5551");
+            Ui.Call(dash, "aitiseis_me_ekkremotita_gridview_CellContentDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns["epwnymia"].Index, row.Index));
 
-            var view = Assert.IsType<ViewSinergatwnUC>(DoubleClick(list, 5551));
+            var view = Assert.IsType<ViewSinergatwnUC>(form.form1panel.Controls[0]);
             var texts = Ui.All<Label>(view).Select(l => l.Text).ToList();
             Assert.Equal("Αίτηση #55555100", Ui.Field<AutoLabel>(view, "titleLabel").Text);
             Assert.Contains("Επωνυμία:  Πελάτης 5551", texts);
             Assert.Contains("Πάροχος:  Ήρων", texts);
             Assert.Contains("Status:  Εκκρεμότητα", texts);
             Assert.Contains("Παρατηρήσεις:  λείπει λογαριασμός", texts);
-            Assert.Contains(texts, t => t.StartsWith("Backoffice") && t.EndsWith("στείλτε λογαριασμό"));
+            Assert.Contains("Backoffice 02/04/2025 09:00:  στείλτε λογαριασμό", texts);
 
             Ui.Call(view, "kleisimoButton_Click", null, EventArgs.Empty);
             Assert.True(view.IsDisposed);
-            Assert.Same(list, form.form1panel.Controls.Cast<Control>().Single());
+            Assert.Same(dash, form.form1panel.Controls.Cast<Control>().Single());
         }
     }
 
     [Fact]
     public void DoubleClickOpensCheckScreensAndDraftsByKey()
     {
-        Seed(Row(5561, "New", Other), Row(5562, "Draft"));
+        Seed(Row(5561, "New", Other), Row(5562, "Draft"), Row(5563, "New"));
         var model = Model("admin");
+
+        var (form0, nees) = Menu<AitiseisUC>("aitiseis_nees_aitiseisButton_Click", model);
+        using (form0)
+        {
+            Assert.Equal("Επωνυμία", Grid(nees).Columns["epwnymia"].HeaderText);
+            Assert.False(Grid(nees).Columns["power"].Visible);
+            // A header double-click opens nothing; a row opens the read-only view on top of the list.
+            Ui.Call(nees, "aitiseis_dataGridView_CellDoubleClick", Grid(nees), new DataGridViewCellEventArgs(1, -1));
+            Assert.Single(form0.form1panel.Controls);
+            Assert.IsType<ViewSinergatwnUC>(DoubleClick(nees, 5563));
+            Assert.Same(nees, form0.form1panel.Controls[1]);
+        }
 
         var (form, list) = Menu<AitiseisUC>("elegxos_nees_aitiseisButton_Click", model);
         using (form)

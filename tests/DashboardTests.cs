@@ -345,4 +345,17 @@ public class DashboardTests : IDisposable
         Assert.Equal("kataxwrisi_view", Ui.Field<string>(uc, "_which_view"));
         Assert.Equal(("4406", "Ήρων"), (Ui.Field<neaAitisiData>(dash, "_paroxosData").id_aitisis, Ui.Field<neaAitisiData>(dash, "_paroxosData").paroxos_tagname));
     }
+
+    [Fact]
+    public void ZzDebugRefresh()
+    {
+        Seed();
+        var dash = OpenAgent();
+        var grid = Grid(dash, "nees_aitiseis_gridview");
+        Filter(grid, "status", "New");
+        var button = Ui.Field<Control>(dash, "refresh_Button");
+        Db.Exec("INSERT INTO applications (id, status, date, paroxos, agent_app_id) VALUES (4411, 'New', '2025-03-11', 'Zenith', '441')");
+        var msgs = Ui.Dialogs(() => { Ui.Call(dash, "refresh_Button_Click", button, EventArgs.Empty); Console.WriteLine("enabled " + button.Enabled); Ui.Pump(() => button.Enabled, 130000); });
+        Console.WriteLine("enabled " + button.Enabled + " msgs " + string.Join("|", msgs) + " ids " + string.Join(",", Ids(grid)));
+    }
 }

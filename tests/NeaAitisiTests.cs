@@ -111,7 +111,7 @@ public class NeaAitisiTests
             Set(nea, name, value);
     }
 
-    /// <summary>Runs <paramref name="open"/>, which shows the popup modally, and fills and closes it as a user would.</summary>
+    /// <summary>Runs <paramref name="open"/>, which shows the popup, and fills and closes it as a user would.</summary>
     static void Popup(Action open, Action<StoixeiaPagiasEntolis> fill)
     {
         using var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -126,6 +126,7 @@ public class NeaAitisiTests
         };
         timer.Start();
         open();
+        Ui.Pump(() => filled && !Application.OpenForms.OfType<StoixeiaPagiasEntolis>().Any(), 5000);
         Assert.True(filled);
     }
 

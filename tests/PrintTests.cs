@@ -62,34 +62,39 @@ public class PrintTests
         .Where(l => l.Trim().Length > 0).Select(l => int.Parse(l.Trim().Split(' ')[0])).Distinct().ToArray();
 
     [Fact]
-    public void NeaAitisi_print_button_opens_the_dialog_of_the_providers_form_with_the_typed_values()
+    public void A_drafts_print_button_opens_the_dialog_of_its_provider_with_the_drafts_values()
     {
         foreach (var (provider, power, programma, saved) in new[] { ("Zenith", "revma", "Zenith_Oikiako", "zenithfill.pdf"), ("Ήρων", "aerio", "Heron_Aerio", "heronfill.pdf") })
         {
+            Db.Exec("DELETE FROM applications WHERE afm = '998877665'");
+            Db.Exec("DELETE FROM eggrafes WHERE afm = '998877665'");
+            Db.Exec("INSERT INTO eggrafes (epwnymia, afm, poli, user_id, unique_afm) VALUES ('Νικολάου Μαρία', '998877665', 'Βόλος', '1', '998877665-1')");
+            Db.Exec("INSERT INTO applications (paroxos, power, status, epwnymia, afm, power_package, arithmos_paroxis, id_pelati) " +
+                    "SELECT @p, @w, 'Draft', epwnymia, afm, @pk, '12345678', id FROM eggrafes WHERE afm = '998877665'", ("@p", provider), ("@w", power), ("@pk", programma));
+            string id = Db.Scalar("SELECT id FROM applications WHERE afm = '998877665'").ToString();
             File.Delete(Saved(saved));
-            var model = new UserModel { id = "1", rights = "agent", masters_server = new MySqlConnector.MySqlConnectionStringBuilder(Db.Conn).Server, masters_db = "quadatix_crm" };
+
+            // As AitiseisUC.AnoigmaAitisis opens a draft.
+            var model = new UserModel { id = "1", rights = "admin", company = provider, user_code = "ADM001", lista_sinergatwn = new System.Data.DataTable(), masters_server = new MySqlConnector.MySqlConnectionStringBuilder(Db.Conn).Server, masters_db = "quadatix_crm" };
             var host = new Form { Size = new Size(1400, 800) };
             var panel = new Panel { Dock = DockStyle.Fill };
             host.Controls.Add(panel);
-            var nea = new NeaAitisi(model, "agent", null, panel, null, null, new neaAitisiData { paroxos_tagname = provider, power_type = power },
-                false, "", "", new List<ListaParoxwn>(), "", "agent@example.com", "1");
+            var nea = new NeaAitisi(model, "admin", null, panel, null, null, new neaAitisiData { paroxos_tagname = provider, power_type = power, id_aitisis = id },
+                true, id, "", new List<ListaParoxwn>(), "", "admin@example.com", "1") { Dock = DockStyle.Fill };
             panel.Controls.Add(nea);
             host.Show();
             Ui.Pump(() => false, 100);
-            Ui.Field<CustomTextbox>(nea, "partextbox").Texts = provider;
-            Ui.Field<CustomTextbox>(nea, "epwnymiaTextBox").Texts = "Νικολάου Μαρία";
-            var combo = Ui.Field<ComboBox>(nea, "programmacomboBox");
-            if (!combo.Items.Contains(programma)) combo.Items.Add(programma);
-            combo.SelectedItem = programma;
 
-            var messages = Ui.Dialogs(() => Ui.Call(nea, "printButton_Click", null, EventArgs.Empty));
+            var messages = Ui.Dialogs(() => Ui.Field<CustomButton>(nea, "printButton").PerformClick());
 
             Assert.Empty(messages);
             var dialog = Application.OpenForms.Cast<Form>().Last(f => f is PrintDialog || f is PrintDialog_Heron);
             Assert.Equal(provider == "Zenith", dialog is PrintDialog);
             Assert.True(dialog.Visible);
-            Assert.Contains("Νικολάου Μαρία", Pages(Saved(saved))[0]);
-            Assert.Contains(DateTime.Now.ToString("dd/MM/yyyy"), Pages(Saved(saved))[0]);
+            string page = Pages(Saved(saved))[0];
+            Assert.Contains("Νικολάου Μαρία", page);
+            Assert.Contains("12345678", page);
+            Assert.Contains(DateTime.Now.ToString("dd/MM/yyyy"), page);
             dialog.Close();
             host.Close();
         }

@@ -13,7 +13,8 @@ namespace Ext_Partenrs_TopNav_Demo.Aitiseis
     public partial class AitiseisUC : UserControl
     {
         /// <summary>
-        /// Filter the next list view starts with. The Dashboard sets it before opening a view.
+        /// Filter the next list view starts with. The Dashboard sets it before opening a view; the
+        /// view uses it once, so a list opened later from the menu is not filtered by it.
         /// </summary>
         public static string filterString;
 
@@ -97,6 +98,7 @@ namespace Ext_Partenrs_TopNav_Demo.Aitiseis
                 // A key with no entry lists nothing.
                 DataTable aitiseis = Aitiseis(Views.TryGetValue(_which_view, out string where) ? where : "1 = 0", model, null);
                 aitiseis_dataGridView.DataSource = new DataView(aitiseis) { RowFilter = filterString };
+                filterString = null;
             }
             catch (Exception ex)
             {

@@ -84,6 +84,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 
         private void saveButton_Click(object sender, EventArgs e)
         {
+            // Edit mode: InsertIntoDB checks the AFM, the attached files and the empty fields itself.
             InsertIntoDB();
         }
 
@@ -110,6 +111,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 
         private void upload_filesButton_Click(object sender, EventArgs e)
         {
+            // The dialog works on _paroxosData itself: its successful_update is what the save in
+            // edit mode reads.
+            new UploadFilesDialog(_paroxosData, NativeVault.GetOdin(), _draft_Edit, "draft").ShowDialog();
         }
 
         private void upload_filesButton_MouseEnter(object sender, EventArgs e)
@@ -140,7 +144,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         private void diefthinsi_apostolis_Button_Click(object sender, EventArgs e)
         {
             // A billing address given before is shown again for editing.
-            new StoixeiaPagiasEntolis(_paroxosData, _model, "diefthinsi", _paroxosData.diefthinsi_apostolis_logariasmou).ShowDialog();
+            new StoixeiaPagiasEntolis(_paroxosData, _model, "diefthinsi", _paroxosData.diefthinsi_apostolis_logariasmou).Show();
         }
 
         private void diefthinsi_apostolis_Button_MouseEnter(object sender, EventArgs e)
@@ -406,7 +410,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         {
             if (pagiaCheck.Checked)
             {
-                new StoixeiaPagiasEntolis(_paroxosData, _model, "pagia", null).ShowDialog();
+                new StoixeiaPagiasEntolis(_paroxosData, _model, "pagia", null).Show();
             }
         }
 

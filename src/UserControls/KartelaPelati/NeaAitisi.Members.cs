@@ -376,7 +376,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 paroxos_color_Panel.GradientTopColor = Color.FromArgb(76, 175, 119);
                 paroxos_pictureBox.Image = Properties.Resources.fae_logo_small5;
             }
-            pwrLabel.Text = "(" + _paroxosData.power_name_gr + ")";
+            // A draft opened from the list carries power_type only.
+            pwrLabel.Text = aerio ? "(Αέριο)" : "(Ρεύμα)";
             if (aerio)
             {
                 powertype_pictureBox.Image = Properties.Resources.icons8_gas_20;
