@@ -69,6 +69,7 @@ public class DashboardTests : IDisposable
     {
         Properties.Settings.Default["username"] = username;
         Properties.Settings.Default["password"] = password;
+        Properties.Settings.Default["dbinfo"] = Db.Conn;
         form = new form1(model, model.rights, model.id, new CheckBoxAdv(), new neaAitisiData());
         form.Show();
         Ui.Call(form, "dashboardsfButton_Click", null, EventArgs.Empty);
@@ -169,8 +170,8 @@ public class DashboardTests : IDisposable
             var dash = OpenAgent();
             var msgs = Ui.Dialogs(() => Ui.Call(dash, pair.Key + "_Click", null, EventArgs.Empty));
             Assert.Empty(msgs);
-            Assert.IsType<AitiseisUC>(Assert.Single(form.form1panel.Controls.Cast<Control>()));
-            Assert.Equal(pair.Value, AitiseisUC.filterString);
+            var list = Assert.IsType<AitiseisUC>(Assert.Single(form.form1panel.Controls.Cast<Control>()));
+            Assert.Equal(pair.Value, ((DataView)Ui.Field<AdvancedDataGridView>(list, "aitiseis_dataGridView").DataSource).RowFilter);
             dash.Dispose();
             form.Dispose();
         }
@@ -182,7 +183,8 @@ public class DashboardTests : IDisposable
         Seed();
         var dash = OpenAgent();
         var pending = Grid(dash, "aitiseis_me_ekkremotita_gridview");
-        var msgs = Ui.Dialogs(() => Ui.Call(dash, "aitiseis_me_ekkremotita_gridview_CellContentDoubleClick", pending,
+        // As the grid reports a double-click on a cell
+        var msgs = Ui.Dialogs(() => Ui.Call(pending, "OnCellDoubleClick",
             new DataGridViewCellEventArgs(pending.Columns["epwnymia"].Index, Row(pending, "4403").Index)));
         Assert.Empty(msgs);
         Assert.IsType<ViewSinergatwnUC>(form.form1panel.Controls[0]);
@@ -344,18 +346,5 @@ public class DashboardTests : IDisposable
         var uc = Assert.IsType<ElegxosAitisewnUC>(form.form1panel.Controls[0]);
         Assert.Equal("kataxwrisi_view", Ui.Field<string>(uc, "_which_view"));
         Assert.Equal(("4406", "Ήρων"), (Ui.Field<neaAitisiData>(dash, "_paroxosData").id_aitisis, Ui.Field<neaAitisiData>(dash, "_paroxosData").paroxos_tagname));
-    }
-
-    [Fact]
-    public void ZzDebugRefresh()
-    {
-        Seed();
-        var dash = OpenAgent();
-        var grid = Grid(dash, "nees_aitiseis_gridview");
-        Filter(grid, "status", "New");
-        var button = Ui.Field<Control>(dash, "refresh_Button");
-        Db.Exec("INSERT INTO applications (id, status, date, paroxos, agent_app_id) VALUES (4411, 'New', '2025-03-11', 'Zenith', '441')");
-        var msgs = Ui.Dialogs(() => { Ui.Call(dash, "refresh_Button_Click", button, EventArgs.Empty); Console.WriteLine("enabled " + button.Enabled); Ui.Pump(() => button.Enabled, 130000); });
-        Console.WriteLine("enabled " + button.Enabled + " msgs " + string.Join("|", msgs) + " ids " + string.Join(",", Ids(grid)));
     }
 }

@@ -22,7 +22,8 @@ public class KartelaTests
         var host = new Form { Size = new Size(1400, 700) };
         var panel = new Panel { Dock = DockStyle.Fill };
         host.Controls.Add(panel);
-        var card = new KartelaPelatiUC(null, "kartelapelati", new List<ListaParoxwn>(), "agent", "agent@example.com", panel, model, new neaAitisiData());
+        KartelaPelatiUC card = null;
+        Assert.Empty(Ui.Dialogs(() => card = new KartelaPelatiUC(null, "kartelapelati", new List<ListaParoxwn>(), "agent", "agent@example.com", panel, model, new neaAitisiData())));
         card.Dock = DockStyle.Fill;
         panel.Controls.Add(card);
         host.Show();

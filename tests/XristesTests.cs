@@ -31,6 +31,7 @@ public class XristesTests
     {
         Properties.Settings.Default["username"] = username;
         Properties.Settings.Default["password"] = "pw";
+        Properties.Settings.Default.dbinfo = Db.Conn;
         var lista = new DataTable();
         lista.Columns.Add("id", typeof(int));
         lista.Columns.Add("user_code", typeof(string));
@@ -58,20 +59,11 @@ public class XristesTests
 
     static void Set(object owner, string box, string text) => Ui.Field<CustomTextbox>(owner, box).Texts = text;
 
-    /// <summary>Clicks the users view's add button and, once the modal dialog is up, runs
-    /// <paramref name="drive"/> on it. Returns the message boxes' texts.</summary>
-    static List<string> OnDialog(XristesUC uc, Action<ProsthikiXristiDialog> drive)
+    /// <summary>Clicks the users view's add button and returns the dialog it opens.</summary>
+    static ProsthikiXristiDialog Open(XristesUC uc)
     {
-        using var timer = new System.Windows.Forms.Timer { Interval = 50 };
-        timer.Tick += (s, e) =>
-        {
-            var dialog = Application.OpenForms.OfType<ProsthikiXristiDialog>().FirstOrDefault(f => f.Visible);
-            if (dialog == null) return;
-            timer.Stop();
-            drive(dialog);
-        };
-        timer.Start();
-        return Ui.Dialogs(() => Ui.Field<CustomButton>(uc, "addButton").PerformClick());
+        Ui.Field<CustomButton>(uc, "addButton").PerformClick();
+        return Application.OpenForms.OfType<ProsthikiXristiDialog>().Single(f => f.Visible);
     }
 
     static void Fill(ProsthikiXristiDialog d, string username, string password = "secret")
@@ -118,16 +110,12 @@ public class XristesTests
     {
         Seed();
         var form = Login("1101", "agent@i11.example", "agent", (1101, "AG1101"), (1102, "SUB1102"), (1103, "SUB1103"));
-        ProsthikiXristiDialog dialog = null;
-        var msgs = OnDialog(Users(form), d =>
-        {
-            dialog = d;
-            System.IO.File.WriteAllText("/tmp/i11/dbg.txt", Ui.Field<ComboBox>(d, "parent_ComboBox").Text + "|" + Ui.Field<ComboBox>(d, "parent_ComboBox").SelectedIndex + "|" + Ui.Field<ComboBox>(d, "parent_ComboBox").Items.Count);
-            Fill(d, "new@i11.example");
-            Ui.Field<CheckBoxAdv>(d, "HeroncheckBox").Checked = true;
-            Ui.Field<ComboBox>(d, "parent_ComboBox").SelectedIndex = 1;
-            Add(d);
-        });
+        var dialog = Open(Users(form));
+        Assert.Equal("AG1101", Ui.Field<ComboBox>(dialog, "parent_ComboBox").Text);
+        Fill(dialog, "new@i11.example");
+        Ui.Field<CheckBoxAdv>(dialog, "HeroncheckBox").Checked = true;
+        Ui.Field<ComboBox>(dialog, "parent_ComboBox").SelectedIndex = 1;
+        var msgs = Ui.Dialogs(() => Add(dialog));
         Assert.Equal(new[] { "Επιτυχής προσθήκη χρήστη." }, msgs);
         Assert.True(dialog.IsDisposed);
         Assert.Equal("secret|subagent|true|Νίκος|Νέος|2101234567|new@i11.example|1102|Zenith,Ήρων|Νίκος Νέος",
@@ -144,11 +132,10 @@ public class XristesTests
         Seed();
         var form = Login("1101", "agent@i11.example", "agent", (1101, "AG1101"), (1102, "SUB1102"));
         var uc = Users(form);
-        ProsthikiXristiDialog dialog = null;
+        var d = Open(uc);
         var bad = new CancelEventArgs();
-        var msgs = OnDialog(uc, d =>
+        var msgs = Ui.Dialogs(() =>
         {
-            dialog = d;
             Set(d, "usernameTextBox", "not-an-email");
             Ui.Call(d, "usernameTextBox_Validating", Ui.Field<CustomTextbox>(d, "usernameTextBox"), bad);
 
@@ -166,12 +153,12 @@ public class XristesTests
             Ui.Field<CustomButton>(d, "cancelButton").PerformClick();
         });
         Assert.True(bad.Cancel);
-        Assert.Equal("Please enter a valid email address.", Ui.Field<ErrorProvider>(dialog, "errorProvider1").GetError(Ui.Field<CustomTextbox>(dialog, "usernameTextBox")));
+        Assert.Equal("Please enter a valid email address.", Ui.Field<ErrorProvider>(d, "errorProvider1").GetError(Ui.Field<CustomTextbox>(d, "usernameTextBox")));
         Assert.Equal(new[] { "Found 2 empty control(s):\n\nUsername\nPassword", "Found 1 empty control(s):\n\nΠάροχος", "Το όνομα χρήστη \"sub@i11.example\" χρησιμοποιείται ήδη." }, msgs);
         Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM users WHERE username = 'nozenith@i11.example'")));
         Assert.Equal("1101", Db.Scalar("SELECT parentid FROM users WHERE username = 'sub@i11.example'").ToString());
         // Cancel closes the dialog and puts a fresh users view in form1's panel.
-        Assert.True(dialog.IsDisposed);
+        Assert.True(d.IsDisposed);
         Assert.NotSame(uc, form.form1panel.Controls.OfType<XristesUC>().Single());
         form.Close();
     }

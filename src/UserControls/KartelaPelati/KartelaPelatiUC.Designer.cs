@@ -110,7 +110,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             epwnTextBox1.PlaceholderColor = Color.DarkGray;
             epwnTextBox1.PlaceholderText = "";
             epwnTextBox1.ReadOnly = true;
-            epwnTextBox1.Size = new Size(260, 36);
+            epwnTextBox1.Size = new Size(230, 36);
             epwnTextBox1.TabIndex = 1;
             epwnTextBox1.Texts = "";
             epwnTextBox1.UnderlinedStyle = false;
@@ -120,7 +120,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             tilLabel.BackColor = Color.Transparent;
             tilLabel.Font = new Font("Segoe UI", 14.25F, FontStyle.Regular, GraphicsUnit.Point, 161);
             tilLabel.ForeColor = Color.WhiteSmoke;
-            tilLabel.Location = new Point(385, 17);
+            tilLabel.Location = new Point(352, 17);
             tilLabel.Name = "tilLabel";
             tilLabel.Size = new Size(103, 25);
             tilLabel.TabIndex = 2;
@@ -135,7 +135,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             tilTextBox1.BorderSize = 1;
             tilTextBox1.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 161);
             tilTextBox1.ForeColor = Color.WhiteSmoke;
-            tilTextBox1.Location = new Point(488, 12);
+            tilTextBox1.Location = new Point(455, 12);
             tilTextBox1.Multiline = false;
             tilTextBox1.Name = "tilTextBox1";
             tilTextBox1.Padding = new Padding(10, 7, 10, 7);
@@ -143,7 +143,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             tilTextBox1.PlaceholderColor = Color.DarkGray;
             tilTextBox1.PlaceholderText = "";
             tilTextBox1.ReadOnly = true;
-            tilTextBox1.Size = new Size(180, 36);
+            tilTextBox1.Size = new Size(140, 36);
             tilTextBox1.TabIndex = 3;
             tilTextBox1.Texts = "";
             tilTextBox1.UnderlinedStyle = false;
@@ -153,7 +153,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             afmLabel.BackColor = Color.Transparent;
             afmLabel.Font = new Font("Segoe UI", 14.25F, FontStyle.Regular, GraphicsUnit.Point, 161);
             afmLabel.ForeColor = Color.WhiteSmoke;
-            afmLabel.Location = new Point(680, 17);
+            afmLabel.Location = new Point(605, 17);
             afmLabel.Name = "afmLabel";
             afmLabel.Size = new Size(59, 25);
             afmLabel.TabIndex = 4;
@@ -168,7 +168,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             afmTextBox1.BorderSize = 1;
             afmTextBox1.Font = new Font("Segoe UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 161);
             afmTextBox1.ForeColor = Color.WhiteSmoke;
-            afmTextBox1.Location = new Point(739, 12);
+            afmTextBox1.Location = new Point(664, 12);
             afmTextBox1.Multiline = false;
             afmTextBox1.Name = "afmTextBox1";
             afmTextBox1.Padding = new Padding(10, 7, 10, 7);
@@ -176,7 +176,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             afmTextBox1.PlaceholderColor = Color.DarkGray;
             afmTextBox1.PlaceholderText = "";
             afmTextBox1.ReadOnly = true;
-            afmTextBox1.Size = new Size(150, 36);
+            afmTextBox1.Size = new Size(120, 36);
             afmTextBox1.TabIndex = 5;
             afmTextBox1.Texts = "";
             afmTextBox1.UnderlinedStyle = false;
@@ -194,9 +194,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             editButton1.FlatStyle = FlatStyle.Flat;
             editButton1.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 161);
             editButton1.ForeColor = Color.WhiteSmoke;
-            editButton1.Location = new Point(905, 10);
+            editButton1.Location = new Point(795, 10);
             editButton1.Name = "editButton1";
-            editButton1.Size = new Size(150, 40);
+            editButton1.Size = new Size(140, 40);
             editButton1.TabIndex = 6;
             editButton1.Text = "Επεξεργασία";
             editButton1.TextColor = Color.WhiteSmoke;
@@ -215,9 +215,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             addButton.FlatStyle = FlatStyle.Flat;
             addButton.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 161);
             addButton.ForeColor = Color.WhiteSmoke;
-            addButton.Location = new Point(1070, 10);
+            addButton.Location = new Point(945, 10);
             addButton.Name = "addButton";
-            addButton.Size = new Size(190, 40);
+            addButton.Size = new Size(180, 40);
             addButton.TabIndex = 7;
             addButton.Text = "Προσθήκη πελάτη";
             addButton.TextColor = Color.WhiteSmoke;

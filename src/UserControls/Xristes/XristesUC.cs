@@ -65,9 +65,11 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Xristes
             }
         }
 
+        // Not modal: on success the dialog sets no DialogResult, it disposes itself and puts a new
+        // users view in the host panel.
         private void addButton_Click(object sender, EventArgs e)
         {
-            new ProsthikiXristiDialog(listview1, query, rights, uname, form1UserControlPanel, model).ShowDialog();
+            new ProsthikiXristiDialog(listview1, query, rights, uname, form1UserControlPanel, model).Show();
         }
     }
 }
