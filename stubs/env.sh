@@ -10,3 +10,5 @@ export SFTP_USER="${SFTP_USER:-crmfiles}"
 export SFTP_PASSWORD="${SFTP_PASSWORD:-crmfiles-local}"
 export FORMS_SERVER="${FORMS_SERVER:-http://$DB_HOST:8080}"
 export MONO_IOMAP=all
+# Windows Explorer's stand-in (stubs/bin/explorer.exe) is found on the PATH.
+export PATH="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)/bin:$PATH"

@@ -7,7 +7,6 @@ cd "$repo"
 source stubs/env.sh
 bash stubs/services.sh start
 dotnet build src/Ext_Partenrs_TopNav_Demo.csproj -v q -nologo
-export PATH="$repo/stubs/bin:$PATH"
 cd src/bin/Debug/net48
 if [ -n "${DISPLAY:-}" ]; then exec mono Ext_Partenrs_TopNav_Demo.exe
 else exec xvfb-run -a -s "-screen 0 1600x1000x24" mono Ext_Partenrs_TopNav_Demo.exe; fi

@@ -97,7 +97,7 @@ public class DashboardTests : IDisposable
     static List<string> Ids(AdvancedDataGridView g) =>
         g.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Cells["id"].Value.ToString()).ToList();
 
-    static List<string> Ours(AdvancedDataGridView g) => Ids(g).Where(i => i.StartsWith("44")).ToList();
+    static List<string> Ours(AdvancedDataGridView g) => Ids(g).Where(i => i.Length == 4 && i.StartsWith("44")).ToList();
 
     static DataGridViewRow Row(AdvancedDataGridView g, string id) =>
         g.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["id"].Value.ToString() == id);

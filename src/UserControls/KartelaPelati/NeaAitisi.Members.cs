@@ -290,8 +290,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 
         /// <summary>
         /// Fills the lookup combos: the provider's active packages for this power, the activation
-        /// and supply types of this power, the projects the user owns, the user's partners (agents: code shown,
-        /// user id as Value) and subagents (id as Value).
+        /// and supply types of this power, the projects the user owns, the user's partners (agents:
+        /// code shown, user id as Value) and subagents (id as Value).
         /// </summary>
         private void FillComboBoxes()
         {
