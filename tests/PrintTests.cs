@@ -62,7 +62,7 @@ public class PrintTests
         .Where(l => l.Trim().Length > 0).Select(l => int.Parse(l.Trim().Split(' ')[0])).Distinct().ToArray();
 
     [Fact]
-    public void A_drafts_print_button_opens_the_dialog_of_its_provider_with_the_drafts_values()
+    public void ADraftsPrintButtonOpensTheDialogOfItsProviderWithTheDraftsValues()
     {
         foreach (var (provider, power, programma, saved) in new[] { ("Zenith", "revma", "Zenith_Oikiako", "zenithfill.pdf"), ("Ήρων", "aerio", "Heron_Aerio", "heronfill.pdf") })
         {
@@ -101,7 +101,7 @@ public class PrintTests
     }
 
     [Fact]
-    public void Zenith_application_fills_the_electricity_or_gas_page_the_gosp_form_and_the_special_terms()
+    public void ZenithApplicationFillsTheElectricityOrGasPageTheGospFormAndTheSpecialTerms()
     {
         var revma = Aitisi("Zenith", "revma", "Zenith_Oikiako");
         revma.ebill = "yes";
@@ -137,7 +137,7 @@ public class PrintTests
     }
 
     [Fact]
-    public void Heron_application_fills_the_electricity_or_gas_form_of_its_programme()
+    public void HeronApplicationFillsTheElectricityOrGasFormOfItsProgramme()
     {
         var revma = Aitisi("Ήρων", "revma", "Heron_Basic");
         File.Delete(Saved("heronfill.pdf"));
@@ -163,7 +163,7 @@ public class PrintTests
     }
 
     [Fact]
-    public void Sign_PDF_stamps_the_drawn_signature_on_every_signature_page_and_asks_for_one_first()
+    public void SignPDFStampsTheDrawnSignatureOnEverySignaturePageAndAsksForOneFirst()
     {
         var dialog = new PrintDialog(Aitisi("Zenith", "revma", "Zenith_Oikiako"), Date, "Αθήνα");
         dialog.Show();
@@ -197,7 +197,7 @@ public class PrintTests
     }
 
     [Fact]
-    public void An_unreachable_forms_server_or_a_missing_template_gives_the_dialogs_messages()
+    public void AnUnreachableFormsServerOrAMissingTemplateGivesTheDialogsMessages()
     {
         string server = Environment.GetEnvironmentVariable("FORMS_SERVER");
         try
