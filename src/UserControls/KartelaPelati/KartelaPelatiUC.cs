@@ -18,8 +18,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 
         // The user whose customers Init lists; the dialogs call Init with the list alone.
         private static UserModel listModel;
-        private static readonly string query = "SELECT id, epwnymia, diefthinsi, tk, poli, adt, afm, doy, tilefwno, kinito, email " +
-            "FROM eggrafes WHERE user_id = @UserId ORDER BY epwnymia";
+        // The customer columns Pelatis reads, in its order (NeaAitisi's AFM check reads them too).
+        internal const string PelatisColumns = "id, epwnymia, diefthinsi, tk, poli, adt, afm, doy, tilefwno, kinito, email";
+        private static readonly string query = "SELECT " + PelatisColumns + " FROM eggrafes WHERE user_id = @UserId ORDER BY epwnymia";
 
         public KartelaPelatiUC(string aitiseisbuttonname, string dbname, List<ListaParoxwn> list, string rghts, string username,
             Panel form1UCpanel, UserModel _model, neaAitisiData _neaAitisiData)
@@ -53,20 +54,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 using var reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
-                    var pelatis = new SearchList
-                    {
-                        id = reader.GetInt32(0),
-                        epwnymia = $"{reader[1]}",
-                        diefthinsi = $"{reader[2]}",
-                        tk = $"{reader[3]}",
-                        poli = $"{reader[4]}",
-                        adt = $"{reader[5]}",
-                        afm = $"{reader[6]}",
-                        doy = $"{reader[7]}",
-                        tilefwno = $"{reader[8]}",
-                        kinito = $"{reader[9]}",
-                        email = $"{reader[10]}",
-                    };
+                    var pelatis = Pelatis(reader);
                     var item = new ListViewItem(new[] { pelatis.epwnymia, pelatis.tilefwno, pelatis.kinito, pelatis.afm, pelatis.doy,
                         pelatis.adt, pelatis.diefthinsi, pelatis.tk, pelatis.poli, pelatis.email });
                     item.Tag = pelatis;
@@ -78,6 +66,22 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 MessageBox.Show("Αδυναμία σύνδεσης με τον server.");
             }
         }
+
+        /// <summary>One customer from a row of PelatisColumns.</summary>
+        internal static SearchList Pelatis(MySqlDataReader reader) => new SearchList
+        {
+            id = reader.GetInt32(0),
+            epwnymia = $"{reader[1]}",
+            diefthinsi = $"{reader[2]}",
+            tk = $"{reader[3]}",
+            poli = $"{reader[4]}",
+            adt = $"{reader[5]}",
+            afm = $"{reader[6]}",
+            doy = $"{reader[7]}",
+            tilefwno = $"{reader[8]}",
+            kinito = $"{reader[9]}",
+            email = $"{reader[10]}",
+        };
 
         private void listview1_SelectedIndexChanged(object sender, EventArgs e)
         {

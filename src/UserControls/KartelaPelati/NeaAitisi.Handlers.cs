@@ -165,17 +165,13 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             using (var conn = dbconnect.variables_conn(_model.masters_server, _model.masters_db))
             {
                 conn.Open();
-                var command = new MySqlCommand("SELECT id, epwnymia, diefthinsi, tk, poli, adt, afm, doy, tilefwno, kinito, email FROM eggrafes WHERE unique_afm = @UniqueAfm", conn);
+                var command = new MySqlCommand("SELECT " + KartelaPelatiUC.PelatisColumns + " FROM eggrafes WHERE unique_afm = @UniqueAfm", conn);
                 command.Parameters.AddWithValue("@UniqueAfm", afmTextbox.Text + "-" + _model.id);
                 using (var reader = command.ExecuteReader())
                 {
                     if (reader.Read())
                     {
-                        pelatis = new SearchList
-                        {
-                            id = reader.GetInt32(0), epwnymia = $"{reader[1]}", diefthinsi = $"{reader[2]}", tk = $"{reader[3]}", poli = $"{reader[4]}",
-                            adt = $"{reader[5]}", afm = $"{reader[6]}", doy = $"{reader[7]}", tilefwno = $"{reader[8]}", kinito = $"{reader[9]}", email = $"{reader[10]}",
-                        };
+                        pelatis = KartelaPelatiUC.Pelatis(reader);
                     }
                 }
             }
