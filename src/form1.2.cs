@@ -343,8 +343,9 @@ namespace Ext_Partenrs_TopNav_Demo
                 Text = "QuadaTix Portal"
             };
             // The interval is given in minutes. Changing it changes how long the checker waits
-            // between checks; button-driven checks are not affected.
-            _updateChecker = new BackgroundUpdateChecker(this, "http://updates.example/", TimeSpan.FromMinutes(20000));
+            // between checks; button-driven checks are not affected. The deployment folder's
+            // address is the UPDATE_SERVER setting, where one is set.
+            _updateChecker = new BackgroundUpdateChecker(this, Environment.GetEnvironmentVariable("UPDATE_SERVER") ?? "http://updates.example/", TimeSpan.FromMinutes(20000));
         }
 
         /// <summary>

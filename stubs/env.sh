@@ -9,6 +9,7 @@ export HEPHAESTUS_HOST="$DB_HOST"
 export SFTP_USER="${SFTP_USER:-crmfiles}"
 export SFTP_PASSWORD="${SFTP_PASSWORD:-crmfiles-local}"
 export FORMS_SERVER="${FORMS_SERVER:-http://$DB_HOST:8080}"
+export UPDATE_SERVER="${UPDATE_SERVER:-http://$DB_HOST:8081}"
 export MONO_IOMAP=all
 # Windows Explorer's stand-in (stubs/bin/explorer.exe) is found on the PATH.
 export PATH="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)/bin:$PATH"

@@ -2,7 +2,8 @@
 # Starts (or stops) the servers the program talks to, all on this machine, from Debian's packages:
 #   db    MariaDB on $DB_HOST:63500 with db/schema.sql, db/lookups.sql and the seed stubs/seed.sql
 #   sftp  OpenSSH's sftp on $DB_HOST ports 22 (Odin) and 2200 (Hephaestus), a chrooted sftp-only user
-#   web   a static HTTP server on $DB_HOST:8080 serving forms/ (the PDF templates)
+#   web   a static HTTP server on $DB_HOST:8080 serving forms/ (the PDF templates), and one on
+#         $DB_HOST:8081 serving stubs/updates/ (the deployment folder the update check reads)
 # Usage: stubs/services.sh start [db] [sftp] [web]   (none named: all)   |   stop   |   reload (the database)
 set -euo pipefail
 repo="$(cd "$(dirname "$0")/.." && pwd)"
@@ -74,6 +75,8 @@ start_web() {
   if [ -f "$run/web.pid" ] && kill -0 "$(cat "$run/web.pid")" 2>/dev/null; then return; fi
   python3 -m http.server 8080 --bind "$DB_HOST" --directory "$repo/forms" >"$run/web.log" 2>&1 &
   echo $! > "$run/web.pid"
+  python3 -m http.server 8081 --bind "$DB_HOST" --directory "$repo/stubs/updates" >"$run/updates.log" 2>&1 &
+  echo $! > "$run/updates.pid"
 }
 
 case "$cmd" in
