@@ -146,8 +146,7 @@ CREATE TABLE IF NOT EXISTS applications (
     misthwthrio                       VARCHAR(100) NULL,
     pagia_entolh                      VARCHAR(5)   NULL,
     ebill                             VARCHAR(5)   NULL,
-    power_package                     VARCHAR(100) NULL,       -- written by NeaAitisi, read by ElegxosAitisewnUC
-    programma                         VARCHAR(100) NULL,       -- written by ElegxosAitisewnUC's save
+    power_package                     VARCHAR(100) NULL,       -- written by NeaAitisi and ElegxosAitisewnUC's save
     tasi_sindesis                     VARCHAR(64)  NULL,
     simfwnimeni_isxis                 VARCHAR(64)  NULL,
     diefthinsi_paroxis                VARCHAR(200) NULL,

@@ -338,13 +338,20 @@ public class DashboardTests : IDisposable
     }
 
     [Fact]
-    public void BackofficeEditOpensTheRegistrationView()
+    public void EditOpensTheRegistrationViewFromBackofficeAndReservedGrids()
     {
         Seed();
+        Db.Exec("UPDATE applications SET applier_reserve = '443', reserve_date = '2025-03-08' WHERE id = 4407");
         var dash = OpenBackoffice();
         Ui.Dialogs(() => Click(dash, "boDataGridView", "EditColumn", "4406"));
         var uc = Assert.IsType<ElegxosAitisewnUC>(form.form1panel.Controls[0]);
         Assert.Equal("kataxwrisi_view", Ui.Field<string>(uc, "_which_view"));
         Assert.Equal(("4406", "Ήρων"), (Ui.Field<neaAitisiData>(dash, "_paroxosData").id_aitisis, Ui.Field<neaAitisiData>(dash, "_paroxosData").paroxos_tagname));
+
+        // The reserved grid's Edit opens its application and reserves nothing again
+        Ui.Dialogs(() => Click(dash, "desmevmenes_aitiseis_GridView", "EditColumn", "4407"));
+        uc = Assert.IsType<ElegxosAitisewnUC>(form.form1panel.Controls[0]);
+        Assert.Equal("4407", Ui.Field<neaAitisiData>(uc, "neaAitisiData").id_aitisis);
+        Assert.Equal("2025-03-08", ((DateTime)Db.Scalar("SELECT reserve_date FROM applications WHERE id = 4407")).ToString("yyyy-MM-dd"));
     }
 }

@@ -122,10 +122,12 @@ public class ElegxosTests
     {
         Seed(status: "Προς Επεξεργασία", applierReserve: null, sendApplication: null);
         var (form, uc) = Open("elegxos_view");
+        string Stored() => string.Join("|", Col("arxeiaaitisis"), Col("billcopy"), Col("urgent"), Col("typos_paroxis"), Col("pagia_entolh"), Col("power_package"));
         using (form)
         {
             F<CheckBox>(uc, "arxeia_aitisis_checkBox").Checked = true;
             F<CheckBox>(uc, "epeigon_checkBox").Checked = true;
+            F<ComboBox>(uc, "paketo_sindesis_comboBox").Text = "Zenith_Epaggelmatiko";
             F<RadioButton>(uc, "kataxwrisi_toggle").Checked = true;
             F<TextBox>(uc, "emailTextbox").Text = "new@example.com";
             Assert.True(F<CustomButton>(uc, "kataxwrisi_Button").Enabled);
@@ -133,10 +135,21 @@ public class ElegxosTests
             Assert.Equal(new[] { "Η αίτηση είναι σε κατάσταση \"'Προς Καταχώρηση'\"." }, msgs);
             Assert.Equal("Προς Καταχώρηση", Col("status"));
             Assert.Equal("Καταχώρηση", Col("send_application"));
-            Assert.Equal("yes|no|yes|Οικιακή|yes", string.Join("|", Col("arxeiaaitisis"), Col("billcopy"), Col("urgent"), Col("typos_paroxis"), Col("pagia_entolh")));
+            Assert.Equal("yes|no|yes|Οικιακή|yes|Zenith_Epaggelmatiko", Stored());
             Assert.Equal("new@example.com", Db.Scalar("SELECT email FROM eggrafes WHERE id = @i", ("@i", Customer)));
             Assert.Equal("Ελεγκτή Ελένη", Col("modifiedby"));
             Assert.False(uc.Visible);
+        }
+        // Reopened, the screen shows the stored package and ticks, and saving again keeps them
+        (form, uc) = Open("elegxos_view");
+        using (form)
+        {
+            Assert.Equal("Zenith_Epaggelmatiko", F<ComboBox>(uc, "paketo_sindesis_comboBox").Text);
+            Assert.Equal(new[] { true, true, false, false }, new[] { "arxeia_aitisis_checkBox", "epeigon_checkBox", "antigrafo_logariasmou_checkBox", "akirwthike_checkBox" }
+                .Select(b => F<CheckBox>(uc, b).Checked));
+            F<RadioButton>(uc, "kataxwrisi_toggle").Checked = true;
+            Ui.Dialogs(() => Click(uc, "kataxwrisi_Button_Click"));
+            Assert.Equal("yes|no|yes|Οικιακή|yes|Zenith_Epaggelmatiko", Stored());
         }
     }
 
@@ -203,10 +216,18 @@ public class ElegxosTests
             F<TextBox>(uc, "sxolio_kataxwriti_kataxwrisi_Textbox").Text = "λείπει υπογραφή";
             F<RadioButton>(uc, "apostoli_me_mail_kataxwrisi_radioButton").Checked = true;
             F<CheckBox>(uc, "exei_draft_kataxwrisi_checkBox").Checked = false;
+            var lists = new[] { "status_kataxwrisi_comboBox", "status_comboBox", "typos_paroxis_comboBox", "typos_energopoihshs_comboBox",
+                "agent_comboBox", "master_agent_comboBox", "paketo_sindesis_comboBox", "project_comboBox" };
+            string Items() => string.Join("|", lists.Select(l => string.Join(",", F<ComboBox>(uc, l).Items.Cast<object>())));
+            var loaded = Items();
             var msgs = Ui.Dialogs(() => Click(uc, "apothikefsi_kataxwrisi_Button_Click"));
             Assert.Equal(new[] { "Η αίτηση αποθεκύτηκε επιτυχώς." }, msgs);
             Assert.Equal("Εκκρεμότητα|λείπει υπογραφή|Αποστολή με mail||Ελεγκτή Ελένη",
                 string.Join("|", Col("status"), Col("comments_user"), Col("send_application"), Col("draft"), Col("modifiedby")));
+            // After each save the lists hold what the first load gave them, once
+            Ui.Dialogs(() => Click(uc, "apothikefsi_kataxwrisi_Button_Click"));
+            Assert.Equal(loaded, Items());
+            Assert.Equal("Εκκρεμότητα", F<ComboBox>(uc, "status_kataxwrisi_comboBox").Text);
         }
     }
 

@@ -608,17 +608,18 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls
                         FlatStyle = FlatStyle.Flat,
                     };
 
-                    // Only the caption changes to Edit. The column keeps the name ReserveColumn,
-                    // and EditButtonClickOnDataGrid dispatches on that name.
+                    // In the reserved grid the button is Edit, and the column is named EditColumn,
+                    // since EditButtonClickOnDataGrid dispatches on the column name.
                     if (advancedDataGridView.Name == desmevmenes_aitiseis_GridView.Name)
                     {
+                        button.Name = "EditColumn";
                         button.HeaderText = "Action";
                         button.Text = "Edit";
                     }
 
                     // Added only once, for the same reason as ViewColumn: the column survives a
                     // change of DataSource.
-                    if (advancedDataGridView.Columns["ReserveColumn"] == null)
+                    if (advancedDataGridView.Columns[button.Name] == null)
                     {
                         advancedDataGridView.Columns.AddRange(new DataGridViewColumn[] { button });
 

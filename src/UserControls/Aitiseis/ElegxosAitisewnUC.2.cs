@@ -269,8 +269,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             }
         }
         /// <summary>
-        /// Loads the application row into the model, then fills the lookup combo boxes. Items are
-        /// appended and never cleared, so calling this twice duplicates every list entry.
+        /// Loads the application row into the model, then fills the lookup combo boxes. Each list
+        /// is cleared first, so a second call (after a save) lists every entry once.
         /// </summary>
         private void FillModelFields()
         {
@@ -351,6 +351,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             // values. paroxos_tagname is not set in this method, so it must be set beforehand;
             // power_type comes from the row, as the Dashboard's Edit hands on only id and provider.
             connection.Close();
+            foreach (ComboBox list in new[] { typos_paroxis_comboBox, typos_energopoihshs_comboBox, paketo_sindesis_comboBox, status_comboBox, status_kataxwrisi_comboBox, status_dromologimenes_comboBox })
+                list.Items.Clear();
 
             //TYPOS PAROXIS COMBOBOX FILLING
 
@@ -576,6 +578,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 
             //FILL THE COMBOBOX
             reader = new MySqlCommand("SELECT code,id FROM agents", conn2).ExecuteReader();
+            agent_comboBox.Items.Clear();
             
             while (reader.Read())
             {
@@ -618,12 +621,12 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             var masterAgentCommand = new MySqlCommand("SELECT code FROM master_agents where id = @Id", conn2);
             masterAgentCommand.Parameters.AddWithValue("@Id", agent_masteragent_id);
             reader = masterAgentCommand.ExecuteReader();
+            master_agent_comboBox.Items.Clear();
 
             while (reader.Read())
             {
                 master_agent_name = reader["code"].ToString();
-                // The master agent list only ever holds the agent's own master agent, plus any
-                // names appended by earlier loads.
+                // The master agent list only ever holds the agent's own master agent.
                 master_agent_comboBox.Items.Add(master_agent_name);
             }
             conn2.Close();
@@ -653,6 +656,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 
             paketo_sindesis_comboBox.Text = neaAitisiData.programma;
 
+            project_comboBox.Items.Clear();
             project_comboBox.Items.Add(neaAitisiData.project);
             project_comboBox.Text = neaAitisiData.project;
             sxolia_sinergati_Textbox.Text = neaAitisiData.comments_user;
@@ -673,6 +677,16 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             status_comboBox.Text = neaAitisiData.status;
             sxolio_pros_kat_kataxwrisi_Textbox.Text = neaAitisiData.comments_kataxwrhsh;
             tropopoiithike_Textbox.Text = neaAitisiData.airithmos_paroxis;
+
+            // The check boxes show the stored flags, which the check save writes back.
+            akirwthike_checkBox.Checked = neaAitisiData.canceled == "yes";
+            epeigon_checkBox.Checked = neaAitisiData.urgent == "yes";
+            pros_egkrisi_10_checkBox.Checked = neaAitisiData.toaccept == "yes";
+            zitihike_egkrisi_10_checkBox.Checked = neaAitisiData.asktoaccept == "yes";
+            egkrithike_checkBox.Checked = neaAitisiData.accepted == "yes";
+            arxeia_aitisis_checkBox.Checked = neaAitisiData.arxeiaaitisis == "yes";
+            antigrafo_logariasmou_checkBox.Checked = neaAitisiData.billcopy == "yes";
+            alla_dikaiologitika_checkBox.Checked = neaAitisiData.otherfiles == "yes";
         }
 
         private void info_masteragent_pictureBox_Click(object sender, EventArgs e)

@@ -86,7 +86,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                     "status = @Status, arithmos_paroxis = @ArithmosParoxis, diadoxos = @Diadoxos, ananewseis = @Ananewseis," +
                     "typos_paroxis = @TyposParoxis, typos_energopoihshs = @TyposEnergopoihshs, misthwthrio = @Misthwthrio, " +
                     "pagia_entolh = @Pagia, agent_app_id = @AgentAppId, epwnymia = @Epwnymia, paroxos_code = @ParoxosCode, ebill = @Ebill, " +
-                    "programma = @Programma, project = @Project, modifiedby = @ModifiedBy, comments_backoffice = @CommentsBackoffice WHERE id = @Id", conn);
+                    "power_package = @Programma, project = @Project, modifiedby = @ModifiedBy, comments_backoffice = @CommentsBackoffice WHERE id = @Id", conn);
 
                 cmd.Parameters.AddWithValue("@Date", _date);
                 cmd.Parameters.AddWithValue("@SendApplication", neaAitisiData.send_application);
@@ -191,6 +191,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 // shows the stored values.
                 FillModelFields();
                 FillTextBoxesfromModel();
+                KataxwrisiStatusList();
                 MessageBox.Show("Η αίτηση αποθεκύτηκε επιτυχώς.");
             }
             catch (Exception ex2)

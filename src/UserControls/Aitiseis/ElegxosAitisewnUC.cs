@@ -358,6 +358,25 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 refreshTimer.Dispose();
             }
         }
+        /// <summary>
+        /// The registration view's status list, after FillModelFields has filled it: the first
+        /// load and the registration save both call it.
+        /// </summary>
+        private void KataxwrisiStatusList()
+        {
+            // These statuses are removed so the registration stage only offers the earlier
+            // ones. Items.Remove does nothing when an item is absent, so running these lines
+            // again does no harm.
+            status_kataxwrisi_comboBox.Items.Remove("Εκκρεμότητα CRM");
+            status_kataxwrisi_comboBox.Items.Remove("Επίλυση Εκκρεμ. CRM");
+            status_kataxwrisi_comboBox.Items.Remove("Δρομολογήθηκε CRM");
+            status_kataxwrisi_comboBox.Items.Remove("Ολοκληρώθηκε");
+            status_kataxwrisi_comboBox.Items.Remove("Ακυρώθηκε");
+            status_kataxwrisi_comboBox.Items.Remove("Draft");
+            // The status text is set after the removals, so the list the user sees no longer
+            // holds those entries, even when the stored status is one of them.
+            status_kataxwrisi_comboBox.Text = neaAitisiData.status;
+        }
         private void ElegxosAitisewnUC_Load(object sender, EventArgs e)
         {
             // GetCommentsTable runs before the three comment arrays are read from neaAitisiData.
@@ -453,18 +472,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 // The second reserve date is filled from reserve_date, the same field used for the
                 // first one.
                 imerominia_kataxwrisi_2_Textbox.Text = neaAitisiData.reserve_date;
-                // These statuses are removed so the registration stage only offers the earlier
-                // ones. Items.Remove does nothing when an item is absent, so running these lines
-                // again does no harm.
-                status_kataxwrisi_comboBox.Items.Remove("Εκκρεμότητα CRM");
-                status_kataxwrisi_comboBox.Items.Remove("Επίλυση Εκκρεμ. CRM");
-                status_kataxwrisi_comboBox.Items.Remove("Δρομολογήθηκε CRM");
-                status_kataxwrisi_comboBox.Items.Remove("Ολοκληρώθηκε");
-                status_kataxwrisi_comboBox.Items.Remove("Ακυρώθηκε");
-                status_kataxwrisi_comboBox.Items.Remove("Draft");
-                // The status text is set after the removals, so the list the user sees no longer
-                // holds those entries, even when the stored status is one of them.
-                status_kataxwrisi_comboBox.Text = neaAitisiData.status;
+                KataxwrisiStatusList();
                 // The folder path is the provider name followed by the supply number, successor
                 // and renewal parts. Those last three are joined with no separator between them.
                 copy_link_kataxwrisi_Textbox.Text = @"\\fileserver.example\applications_files\" + neaAitisiData.paroxos + @"\" + neaAitisiData.airithmos_paroxis + neaAitisiData.diadoxos + neaAitisiData.ananewseis;
