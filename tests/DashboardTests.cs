@@ -263,10 +263,14 @@ public class DashboardTests : IDisposable
         {
             var dash = OpenAgent();
             var grid = Grid(dash, "nees_aitiseis_gridview");
+            // The agent combo and the counters' captions: light grey text in the dark design
+            var texts = new[] { "agentcomboBox", "autoLabel4", "autoLabel5", "autoLabel6", "autoLabel1" };
+            IEnumerable<int> TextColors(Dashboard d) => texts.Select(n => Ui.Field<Control>(d, n).ForeColor.ToArgb());
             Ui.Call(dash, "themeButton_Click", null, EventArgs.Empty);
             Assert.True(Themes.LightTheme);
             Assert.Equal(Themes.lightFormNormalBg.ToArgb(), dash.BackColor.ToArgb());
             Assert.Equal(Themes.lightFormNormalBg.ToArgb(), grid.BackgroundColor.ToArgb());
+            Assert.All(TextColors(dash), c => Assert.Equal(Themes.blackForeColor.ToArgb(), c));
 
             // The choice carries over to the next Dashboard
             form.Dispose();
@@ -277,6 +281,7 @@ public class DashboardTests : IDisposable
             Assert.False(Themes.LightTheme);
             Assert.Equal(Dashboard.backgroundDarkGrey.ToArgb(), dash.BackColor.ToArgb());
             Assert.Equal(Themes.darkFormNormalBg.ToArgb(), Grid(dash, "nees_aitiseis_gridview").BackgroundColor.ToArgb());
+            Assert.All(TextColors(dash), c => Assert.Equal(SystemColors.ControlLight.ToArgb(), c));
         }
         finally
         {

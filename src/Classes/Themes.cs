@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using Ext_Partenrs_TopNav_Demo.Classes.Customs;
 
 namespace Ext_Partenrs_TopNav_Demo.Classes
@@ -51,8 +52,12 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
         // Light text colours of the dark design.
         private static readonly Color[] darkForeColors =
         {
-            Color.WhiteSmoke, Color.White, Color.Gainsboro, Color.FromArgb(168, 172, 184),
+            Color.WhiteSmoke, Color.White, Color.Gainsboro, Color.FromArgb(168, 172, 184), SystemColors.ControlLight,
         };
+
+        // The first text colour of each control that the light theme recoloured; the dark theme
+        // gives it back.
+        private static readonly ConditionalWeakTable<Control, object> firstForeColors = new ConditionalWeakTable<Control, object>();
 
         // Dark text colours of the light design.
         private static readonly Color[] lightForeColors =
@@ -88,12 +93,18 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
             return false;
         }
 
-        private static Color MapFore(Color color, bool light)
+        private static Color MapFore(Control control, bool light)
         {
+            Color color = control.ForeColor;
             Color[] from = light ? darkForeColors : lightForeColors;
             foreach (Color c in from)
             {
-                if (Same(color, c)) return light ? blackForeColor : whiteForeColor;
+                if (!Same(color, c)) continue;
+                if (!light)
+                    return firstForeColors.TryGetValue(control, out object first) ? (Color)first : whiteForeColor;
+                firstForeColors.Remove(control);
+                firstForeColors.Add(control, color);
+                return blackForeColor;
             }
             return color;
         }
@@ -107,7 +118,7 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                 control.BackColor = back;
             if (IsThemedBack(control.BackColor))
             {
-                Color fore = MapFore(control.ForeColor, light);
+                Color fore = MapFore(control, light);
                 if (!Same(fore, control.ForeColor))
                     control.ForeColor = fore;
             }
