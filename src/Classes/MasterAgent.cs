@@ -42,10 +42,17 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                     dynamic_conn.Open();
                 }
 
-                // The reader has no rows here, so this loop never runs and parentid stays null.
-                while (MySqlDataReader.Read())
+                // No row in the commons database, so the lookup falls back to the dynamic database.
+                using (MySqlCommand dynamic_cmd = new MySqlCommand(loowrie, dynamic_conn))
                 {
-                    parentid = MySqlDataReader["parentid"].ToString();
+                    dynamic_cmd.Parameters.AddWithValue("@userid", userid);
+                    using (MySqlDataReader dynamic_dr = dynamic_cmd.ExecuteReader())
+                    {
+                        while (dynamic_dr.Read())
+                        {
+                            parentid = dynamic_dr["parentid"].ToString();
+                        }
+                    }
                 }
             }
 
