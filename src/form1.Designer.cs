@@ -4,7 +4,7 @@ using Syncfusion.WinForms.Controls;
 
 namespace Ext_Partenrs_TopNav_Demo
 {
-    // Designer part of form1: the fields and Dispose are declared in Form1.cs and form1.2.cs.
+    // Designer part of form1: the fields and Dispose are declared in Form1.cs and form1.Handlers.cs.
     partial class form1
     {
         #region Windows Form Designer generated code

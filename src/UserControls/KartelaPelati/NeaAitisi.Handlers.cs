@@ -8,7 +8,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 {
     public partial class NeaAitisi : UserControl
     {
-        // The control itself (NeaAitisi.4.cs)
+        // The control itself (NeaAitisi.Designer.Part8.cs)
         private void NeaAitisi_Load(object sender, EventArgs e)
         {
             partextbox.Texts = _paroxosData.paroxos_tagname;
@@ -46,7 +46,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         {
         }
 
-        // Buttons (NeaAitisi.4.cs)
+        // Buttons (NeaAitisi.Designer.Part8.cs)
         private void cancelButton_Click(object sender, EventArgs e)
         {
             Dispose();
@@ -203,7 +203,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             new ToolTip().SetToolTip(check_afm1_Button, "Check AFM");
         }
 
-        // Customer details, continued (NeaAitisi.2.cs)
+        // Customer details, continued (NeaAitisi.Designer.Part2.cs)
         // Wired to CheckStateChanged.
         private void koini_allifia_me_edracheckBox_CheckedChanged(object sender, EventArgs e)
         {
@@ -250,7 +250,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             KeepToForm(tkpelatiTextbox, Digits);
         }
 
-        // Also wired to tkpelatiTextbox.Load (NeaAitisi.2.cs).
+        // Also wired to tkpelatiTextbox.Load (NeaAitisi.Designer.Part2.cs).
         private void pagiaCheck_CheckStateChanged(object sender, EventArgs e)
         {
             _paroxosData.pagia = YesNo(pagiaCheck);
@@ -271,7 +271,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             _paroxosData.nomiki_morfi = nomiki_morficomboBox.Text;
         }
 
-        // Legal representative and region (NeaAitisi.2.Designer.cs)
+        // Legal representative and region (NeaAitisi.Designer.Part3.cs)
         private void nom_tilefwnoTextbox__TextChanged(object sender, EventArgs e)
         {
             KeepToForm(nom_tilefwnoTextbox, Digits);
@@ -297,7 +297,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             KeepToForm(regionTextbox, Digits);
         }
 
-        // Application details (NeaAitisi.3.Designer.cs)
+        // Application details (NeaAitisi.Designer.Part4.cs)
         private void projects_comboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
             // Items carry the project's name (Text) and owner (Value).
@@ -401,7 +401,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             _paroxosData.energy_double_play = YesNo(energy_double_playcheckBox);
         }
 
-        // Application details, continued (NeaAitisi.4.Designer.cs)
+        // Application details, continued (NeaAitisi.Designer.Part5.cs)
         private void pagiaCheck_CheckedChanged(object sender, EventArgs e)
         {
             if (pagiaCheck.Checked)
@@ -455,7 +455,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             _paroxosData.diarkeia_simvasis = katparcomboBox.Text;
         }
 
-        // Heron extra fields (NeaAitisi.3.cs)
+        // Heron extra fields (NeaAitisi.Designer.Part6.cs)
         private void tropos_ipovolis_aitisiscomboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
             _paroxosData.tropos_ipovolis_aitisis = tropos_ipovolis_aitisiscomboBox.Text;
@@ -471,7 +471,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             }
         }
 
-        // Heron gas extra fields (NeaAitisi.5.Designer.cs)
+        // Heron gas extra fields (NeaAitisi.Designer.Part7.cs)
         private void allos_tropos_eksof_checkBox_CheckStateChanged(object sender, EventArgs e)
         {
             _paroxosData.allos_tropos_eksofl_checkbox = allos_tropos_eksof_checkBox.Checked;
