@@ -436,9 +436,9 @@ namespace Ext_Partenrs_TopNav_Demo
             {
                 // Only CustomButtons one level inside each sub-panel are recoloured; deeper
                 // nesting is not reached.
-                if (control is Panel svpanelave)
+                if (control is Panel subPanel)
                 {
-                    foreach (Control control2 in svpanelave.Controls)
+                    foreach (Control control2 in subPanel.Controls)
                     {
                         if (control2 is CustomButton btnAitis)
                         {
@@ -542,20 +542,20 @@ namespace Ext_Partenrs_TopNav_Demo
             // The static button name is set before the view is built, because the views receive it
             // in their constructors or read it from this field.
             aitiseisbuttonname = "dashboard";
-            Dashboard testform = new Dashboard(_model, _paroxosData, form1panel, this);
-            testform.Dock = DockStyle.Fill;
-            testform.BringToFront();
-            UserControlpanel.Controls.Add(testform);
+            Dashboard dashboarduc = new Dashboard(_model, _paroxosData, form1panel, this);
+            dashboarduc.Dock = DockStyle.Fill;
+            dashboarduc.BringToFront();
+            UserControlpanel.Controls.Add(dashboarduc);
         }
 
         private void neaaitisisfButton_Click(object sender, EventArgs e)
         {
             UserControlpanel.Controls.Clear();
             aitiseisbuttonname = "nea_aitisi_exception";
-            EpilogiParoxouUC testform = new EpilogiParoxouUC(_model, rights, autoComplete1, form1panel, _rememberme, this, code, items, aitiseisbuttonname, rights, username);
-            testform.Dock = DockStyle.Fill;
-            testform.BringToFront();
-            UserControlpanel.Controls.Add(testform);
+            EpilogiParoxouUC epilogiparoxouuc = new EpilogiParoxouUC(_model, rights, autoComplete1, form1panel, _rememberme, this, code, items, aitiseisbuttonname, rights, username);
+            epilogiparoxouuc.Dock = DockStyle.Fill;
+            epilogiparoxouuc.BringToFront();
+            UserControlpanel.Controls.Add(epilogiparoxouuc);
         }
 
         private void draftButton_Click(object sender, EventArgs e)
@@ -565,10 +565,10 @@ namespace Ext_Partenrs_TopNav_Demo
             UserControlpanel.Controls.Clear();
             // The drafts view passes "Draft" both as its type and as its button name. The other
             // list views use their menu button's caption as the name.
-            AitiseisUC testform = new AitiseisUC(aitiseistype, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            testform.Dock = DockStyle.Fill;
-            testform.BringToFront();
-            UserControlpanel.Controls.Add(testform);
+            AitiseisUC aitiseisuc = new AitiseisUC(aitiseistype, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void aitiseis_nees_aitiseisButton_Click(object sender, EventArgs e)
@@ -576,10 +576,10 @@ namespace Ext_Partenrs_TopNav_Demo
             var aitiseistype = "new";
             aitiseisbuttonname = aitiseis_nees_aitiseisButton.Text;
             UserControlpanel.Controls.Clear();
-            AitiseisUC testform = new AitiseisUC(aitiseistype, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            testform.Dock = DockStyle.Fill;
-            testform.BringToFront();
-            UserControlpanel.Controls.Add(testform);
+            AitiseisUC aitiseisuc = new AitiseisUC(aitiseistype, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
     }
 }

@@ -33,12 +33,12 @@ namespace Ext_Partenrs_TopNav_Demo
             // Clearing first leaves only one view in the panel at a time. Controls.Clear detaches
             // the previous view but does not dispose it.
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
             // Fill docking makes the view take the whole panel and follow its size when the window
             // is resized.
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void aitiseis_dromologimenesaitiseisButton_Click(object sender, EventArgs e)
@@ -46,10 +46,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "dromologimenes";
             aitiseisbuttonname = aitiseis_dromologimenesaitiseisButton.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void aitiseis_olesoiaitiseisButton_Click(object sender, EventArgs e)
@@ -57,10 +57,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "oles";
             aitiseisbuttonname = aitiseis_olesoiaitiseisButton.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         /// <summary>
@@ -74,10 +74,10 @@ namespace Ext_Partenrs_TopNav_Demo
             UserControlpanel.Controls.Clear();
             // The search view type lives in the Aitiseis sub-namespace and is referenced by its
             // qualified name here.
-            var ucWaitiseremot = new UserControls.Aitiseis.AnazitisiAitisewnUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, string.Empty);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var anazitisiuc = new UserControls.Aitiseis.AnazitisiAitisewnUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, string.Empty);
+            anazitisiuc.Dock = DockStyle.Fill;
+            anazitisiuc.BringToFront();
+            UserControlpanel.Controls.Add(anazitisiuc);
         }
 
         private void elegxos_nees_aitiseisButton_Click(object sender, EventArgs e)
@@ -85,10 +85,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "elegxos_new";
             aitiseisbuttonname = elegxos_nees_aitiseisButton.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void elegxos_desmevmenesButton_Click(object sender, EventArgs e)
@@ -96,10 +96,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "elegxos_desmevmenes";
             aitiseisbuttonname = elegxos_desmevmenesButton.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void elegxos_oi_ekkremotites_mouButton_Click(object sender, EventArgs e)
@@ -119,10 +119,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "elegxos_pros_kataxwrisi";
             aitiseisbuttonname = elegxos_aitiseis_pros_kataxwrisiButton.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void kataxwrisi_aitiseis_pros_katButton_Click(object sender, EventArgs e)
@@ -130,10 +130,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "kataxwrisi_aitiseis_pros_kat";
             aitiseisbuttonname = kataxwrisi_aitiseis_pros_katButton.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void kataxwrisi_desmevmenesButton_Click(object sender, EventArgs e)
@@ -141,10 +141,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "kataxwrisi_desmevmenes";
             aitiseisbuttonname = kataxwrisi_desmevmenesButton.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void kataxwrisi_dromologimenesButton_Click(object sender, EventArgs e)
@@ -152,10 +152,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "kataxwrisi_dromologimenes";
             aitiseisbuttonname = kataxwrisi_dromologimenesButton.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void dromologimenes_oles_oi_aitiseis_Button_Click(object sender, EventArgs e)
@@ -163,10 +163,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "dromologimenes_oles_oi_aitiseis";
             aitiseisbuttonname = dromologimenes_oles_oi_aitiseis_Button.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void dromologimenes_dromologimenes_Button_Click(object sender, EventArgs e)
@@ -174,10 +174,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "dromologimenes_dromologimenes";
             aitiseisbuttonname = dromologimenes_dromologimenes_Button.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void dromologimenes_aitiseis_me_ekkremotita_Button_Click(object sender, EventArgs e)
@@ -185,10 +185,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "dromologimenes_ekkremotita";
             aitiseisbuttonname = dromologimenes_aitiseis_me_ekkremotita_Button.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void dromologimenes_epilisi_ekkremotitwn_Button_Click(object sender, EventArgs e)
@@ -196,10 +196,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "dromologimenes_epilisi_ekkremotitwn";
             aitiseisbuttonname = dromologimenes_epilisi_ekkremotitwn_Button.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void dromologimenes_ekkremotites_hrwn_Button_Click(object sender, EventArgs e)
@@ -207,10 +207,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "dromologimenes_ekkremotites_hrwn";
             aitiseisbuttonname = dromologimenes_ekkremotites_hrwn_Button.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void dromologimenes_akirwmenes_zenith_Button_Click(object sender, EventArgs e)
@@ -218,10 +218,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "dromologimenes_akirwmenes_zenith";
             aitiseisbuttonname = dromologimenes_akirwmenes_zenith_Button.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         private void admin_oles_oi_aitiseisButton_Click(object sender, EventArgs e)
@@ -229,10 +229,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "admin_oles";
             aitiseisbuttonname = admin_oles_oi_aitiseisButton.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var aitiseisuc = new AitiseisUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, false);
+            aitiseisuc.Dock = DockStyle.Fill;
+            aitiseisuc.BringToFront();
+            UserControlpanel.Controls.Add(aitiseisuc);
         }
 
         /// <summary>
@@ -244,10 +244,10 @@ namespace Ext_Partenrs_TopNav_Demo
             string dbname = "admin_anazitisi";
             aitiseisbuttonname = admin_anazitisi_aitisewnButton.Text;
             UserControlpanel.Controls.Clear();
-            var ucWaitiseremot = new UserControls.Aitiseis.AnazitisiAitisewnUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, string.Empty);
-            ucWaitiseremot.Dock = DockStyle.Fill;
-            ucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(ucWaitiseremot);
+            var anazitisiuc = new UserControls.Aitiseis.AnazitisiAitisewnUC(dbname, items, aitiseisbuttonname, rights, username, _id, UserControlpanel, _model, autoComplete1, _rememberme, this, _paroxosData, string.Empty);
+            anazitisiuc.Dock = DockStyle.Fill;
+            anazitisiuc.BringToFront();
+            UserControlpanel.Controls.Add(anazitisiuc);
         }
 
         /// <summary>
@@ -271,10 +271,10 @@ namespace Ext_Partenrs_TopNav_Demo
         {
             string dbname = "kartelapelati";
             UserControlpanel.Controls.Clear();
-            var kpucWaitiseremot = new KartelaPelatiUC(aitiseisbuttonname, dbname, items, rights, username, UserControlpanel, _model, _paroxosData);
-            kpucWaitiseremot.Dock = DockStyle.Fill;
-            kpucWaitiseremot.BringToFront();
-            UserControlpanel.Controls.Add(kpucWaitiseremot);
+            var kartelapelatiuc = new KartelaPelatiUC(aitiseisbuttonname, dbname, items, rights, username, UserControlpanel, _model, _paroxosData);
+            kartelapelatiuc.Dock = DockStyle.Fill;
+            kartelapelatiuc.BringToFront();
+            UserControlpanel.Controls.Add(kartelapelatiuc);
         }
 
         /// <summary>
@@ -283,10 +283,10 @@ namespace Ext_Partenrs_TopNav_Demo
         private void dentroButton_Click(object sender, EventArgs e)
         {
             UserControlpanel.Controls.Clear();
-            var xristesuc = new UserControls.Dentro.DentroUC(UserControlpanel, _model);
-            xristesuc.Dock = DockStyle.Fill;
-            xristesuc.BringToFront();
-            UserControlpanel.Controls.Add(xristesuc);
+            var dentrouc = new UserControls.Dentro.DentroUC(UserControlpanel, _model);
+            dentrouc.Dock = DockStyle.Fill;
+            dentrouc.BringToFront();
+            UserControlpanel.Controls.Add(dentrouc);
         }
 
         private void paroxoisfButton_Click(object sender, EventArgs e)

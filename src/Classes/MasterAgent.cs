@@ -20,19 +20,19 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
             MySqlConnection dynamic_conn = dbconnect.variables_conn(server, database);
 
             portalcommons_conn.Open();
-            string loowrie = "SELECT * FROM users WHERE id = @userid";
+            string query = "SELECT * FROM users WHERE id = @userid";
 
-            MySqlCommand MySqlCommand = new MySqlCommand(loowrie, portalcommons_conn);
-            MySqlCommand.Parameters.AddWithValue("@userid", userid);
+            MySqlCommand cmd = new MySqlCommand(query, portalcommons_conn);
+            cmd.Parameters.AddWithValue("@userid", userid);
             // The reader is never disposed; closing the connection below ends it.
-            MySqlDataReader MySqlDataReader = MySqlCommand.ExecuteReader();
+            MySqlDataReader dr = cmd.ExecuteReader();
 
-            if (MySqlDataReader.HasRows)
+            if (dr.HasRows)
             {
-                while (MySqlDataReader.Read())
+                while (dr.Read())
                 {
                     // If several rows match, the last row's parent_id wins.
-                    parentid = MySqlDataReader["parent_id"].ToString();
+                    parentid = dr["parent_id"].ToString();
                 }
             }
             else
@@ -43,7 +43,7 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                 }
 
                 // No row in the commons database, so the lookup falls back to the dynamic database.
-                using (MySqlCommand dynamic_cmd = new MySqlCommand(loowrie, dynamic_conn))
+                using (MySqlCommand dynamic_cmd = new MySqlCommand(query, dynamic_conn))
                 {
                     dynamic_cmd.Parameters.AddWithValue("@userid", userid);
                     using (MySqlDataReader dynamic_dr = dynamic_cmd.ExecuteReader())
@@ -79,9 +79,9 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                         conn.Open();
                     }
 
-                    string loowrie = "SELECT parent_id, master_agent FROM users WHERE id = @parentid";
+                    string query = "SELECT parent_id, master_agent FROM users WHERE id = @parentid";
 
-                    using (MySqlCommand cmd = new MySqlCommand(loowrie, conn))
+                    using (MySqlCommand cmd = new MySqlCommand(query, conn))
                     {
                         cmd.Parameters.AddWithValue("@parentid", parentid);
                         using (MySqlDataReader dr = cmd.ExecuteReader())

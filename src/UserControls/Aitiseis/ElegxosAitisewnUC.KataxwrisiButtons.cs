@@ -79,7 +79,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 string _date = today.ToString("yyyy-MM-dd"); //"2029-10-15 10:35:55"
 
                 // The editor is recorded as "surname name", e.g. "Papas Nikos".
-                string appbee = model.surname + " " + model.name;
+                string onomatepwnymo = model.surname + " " + model.name;
                 var cmd = new MySqlCommand("UPDATE applications SET completed_date = @Date, date_modified = @Date, send_application = @SendApplication, email = @Email, " +
                     "canceled = @Canceled, urgent = @Urgent, toaccept = @ToAccept, asktoaccept = @AskToAccept," +
                     "accepted = @Accepted, arxeiaaitisis = @ArxeiaAitisis, billcopy = @BillCopy, otherfiles = @OtherFiles, " +
@@ -115,7 +115,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 cmd.Parameters.AddWithValue("@Ebill", applevel);
                 cmd.Parameters.AddWithValue("@Programma", paketo_sindesis_comboBox.Text);
                 cmd.Parameters.AddWithValue("@Project", project_comboBox.Text);
-                cmd.Parameters.AddWithValue("@ModifiedBy", appbee);
+                cmd.Parameters.AddWithValue("@ModifiedBy", onomatepwnymo);
                 cmd.Parameters.AddWithValue("@CommentsBackoffice", sxolia_backoffice_Textbox.Text);
                 cmd.Parameters.AddWithValue("@Id", neaAitisiData.id_aitisis);
                 cmd.ExecuteNonQuery();
@@ -295,7 +295,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 
         private void stoixeia_aitisis_Button_Click(object sender, EventArgs e)
         {
-            StoixeiaAitisisKataxwrisi FormOmega = new StoixeiaAitisisKataxwrisi
+            StoixeiaAitisisKataxwrisi stoixeia_aitisis_form = new StoixeiaAitisisKataxwrisi
             (
                 neaAitisiData,
                 model.masters_server,
@@ -312,14 +312,14 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             _ = ((screenBounds.Width - extraWidthFromLeft) / 2);
             _ = screenBounds.Height;
 
-            FormOmega.StartPosition = FormStartPosition.Manual;
+            stoixeia_aitisis_form.StartPosition = FormStartPosition.Manual;
 
             // The form opens at the left edge of the primary working area, 100 pixels below its
             // top.
-            FormOmega.Location = new Point(screenBounds.Left, screenBounds.Top + 100);
+            stoixeia_aitisis_form.Location = new Point(screenBounds.Left, screenBounds.Top + 100);
 
-            FormOmega.WindowState = FormWindowState.Normal;
-            FormOmega.Show();
+            stoixeia_aitisis_form.WindowState = FormWindowState.Normal;
+            stoixeia_aitisis_form.Show();
         }
 
         private void open_folder_kataxwrisi_Button_Click(object sender, EventArgs e)
@@ -435,10 +435,10 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             // open or insert goes to the caller unhandled, and the connection stays open.
             conn.Open();
 
-            string appbee = model.surname + " " + model.name;
+            string onomatepwnymo = model.surname + " " + model.name;
             var cmd = new MySqlCommand("INSERT INTO comments (user, date, message, app_id) VALUES (@User, @Date, @Message, @AppId)", conn);
 
-            cmd.Parameters.AddWithValue("@User", appbee);
+            cmd.Parameters.AddWithValue("@User", onomatepwnymo);
             cmd.Parameters.AddWithValue("@Date", _date);
             cmd.Parameters.AddWithValue("@Message", sxolia_dromologimenes_Textbox.Text);
             cmd.Parameters.AddWithValue("@AppId", neaAitisiData.id_aitisis);

@@ -99,8 +99,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Xristes {
             try {
                 if (lconn.State == System.Data.ConnectionState.Closed) { lconn.Open(); }
 
-                MySqlCommand persia_command = new MySqlCommand("SELECT * FROM roles", lconn);
-                MySqlDataReader myReader1 = persia_command.ExecuteReader();
+                MySqlCommand roles_command = new MySqlCommand("SELECT * FROM roles", lconn);
+                MySqlDataReader myReader1 = roles_command.ExecuteReader();
                 while (myReader1.Read()) {
                     this.rolecomboBox.Items.Add(myReader1["role"]);
                 }
