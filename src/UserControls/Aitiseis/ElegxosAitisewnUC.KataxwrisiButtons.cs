@@ -306,12 +306,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 
             Rectangle screenBounds = Screen.PrimaryScreen.WorkingArea;
 
-            int extraWidthFromLeft = 1;
-
-            // These results are thrown away. Only the position set below affects the window.
-            _ = ((screenBounds.Width - extraWidthFromLeft) / 2);
-            _ = screenBounds.Height;
-
             stoixeia_aitisis_form.StartPosition = FormStartPosition.Manual;
 
             // The form opens at the left edge of the primary working area, 100 pixels below its

@@ -707,8 +707,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             // "project_owner".
             if (string.IsNullOrEmpty(project_comboBox.Text))
             {
-                string tagit = info_agent_pictureBox.Tag.ToString();
-                tag = tagit;
+                tag = info_agent_pictureBox.Tag.ToString();
                 Agent_MasterAgent_info agent_info_form = new Agent_MasterAgent_info(tag, agent_name, neaAitisiData.paroxos);
                 agent_info_form.StartPosition = FormStartPosition.CenterScreen;
                 agent_info_form.Show();
@@ -735,8 +734,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 }
                 portalcommon_conn.Close();
 
-                string tagit = "project_owner";
-                tag = tagit;
+                tag = "project_owner";
 
                 Agent_MasterAgent_info project_owner_info_form = new Agent_MasterAgent_info(tag, project_owner_name, neaAitisiData.paroxos);
                 project_owner_info_form.StartPosition = FormStartPosition.CenterScreen;

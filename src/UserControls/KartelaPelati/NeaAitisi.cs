@@ -80,14 +80,14 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             // final values below.
             Set_neaAitisiData();
             
-            string diefth_month1 = null;
+            string diefthinsi_pelati = null;
             // The street and the number are joined with a single space. With no number, the street
             // alone is stored.
             if (!string.IsNullOrEmpty(heron_aerio_arithmos_diefthTextbox.Texts))
             {
-                diefth_month1 = diefthinsiTextbox.Texts + " " + heron_aerio_arithmos_diefthTextbox.Texts;
+                diefthinsi_pelati = diefthinsiTextbox.Texts + " " + heron_aerio_arithmos_diefthTextbox.Texts;
             } else {
-                diefth_month1 = diefthinsiTextbox.Texts;
+                diefthinsi_pelati = diefthinsiTextbox.Texts;
             }
             
             string ebillstr;
@@ -144,7 +144,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 AddSqlValue(insert_eggrafes_mysqlcommand, "@Kinito", kinitoTextBox.Texts);
                 AddSqlValue(insert_eggrafes_mysqlcommand, "@Afm", afmTextbox.Text);
                 AddSqlValue(insert_eggrafes_mysqlcommand, "@Adt", adtTextbox.Texts);
-                AddSqlValue(insert_eggrafes_mysqlcommand, "@Diefthinsi", diefth_month1);
+                AddSqlValue(insert_eggrafes_mysqlcommand, "@Diefthinsi", diefthinsi_pelati);
                 AddSqlValue(insert_eggrafes_mysqlcommand, "@Tk", tkpelatiTextbox.Texts);
                 AddSqlValue(insert_eggrafes_mysqlcommand, "@Poli", polipelatiTextbox.Texts);
                 AddSqlValue(insert_eggrafes_mysqlcommand, "@Email", emailTextbox.Texts);
@@ -371,8 +371,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                     folder_name = airithmos_paroxistextBox.Text + diadoxosTextbox.Text + dt.ToUnixTimeSeconds().ToString();
 
                     int diadochos;
-                    string text;
-                    string gb;
+                    string diadoxos;
+                    string arithmos_paroxis;
                     // A successor is derived only for electricity with a supplier change or
                     // succession. Every other case keeps the entered number.
                     if ((typos_energopoihshscomboBox.Text == "Αλλαγή Παρόχου" || typos_energopoihshscomboBox.Text == "Διαδοχή") && _paroxosData.power_type != "aerio")
@@ -409,15 +409,15 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                         // or more give three digits.
                         if (diadochos <= 9)
                         {
-                            text = "0" + diadochos.ToString();
+                            diadoxos = "0" + diadochos.ToString();
                         }
                         else
                         {
-                            text = diadochos.ToString();
+                            diadoxos = diadochos.ToString();
                         }
                         if (diadoxosTextbox.Visible)
                         {
-                            gb = airithmos_paroxistextBox.Text;
+                            arithmos_paroxis = airithmos_paroxistextBox.Text;
                         }
                         else
                         {
@@ -425,11 +425,11 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                             {
                                 // Replaces the last two characters with the new successor.
                                 // Example: "12345678904" becomes "12345678905".
-                                gb = airithmos_paroxistextBox.Text[..^2] + text;
+                                arithmos_paroxis = airithmos_paroxistextBox.Text[..^2] + diadoxos;
                             } else {
-                                // The range covers the whole string, so the successor is appended.
+                                // The successor is appended.
                                 // Example: "1234" with "00" gives "123400".
-                                gb = airithmos_paroxistextBox.Text[..airithmos_paroxistextBox.Text.Length] + text;
+                                arithmos_paroxis = airithmos_paroxistextBox.Text + diadoxos;
                             }
                         }
                     }
@@ -440,28 +440,28 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                             // This compares paroxos, while other checks use paroxos_tagname.
                             if (_paroxosData.paroxos == "Zenith")
                             {
-                                gb = airithmos_paroxistextBox.Text;
-                                text = diadoxosTextbox.Text;   
+                                arithmos_paroxis = airithmos_paroxistextBox.Text;
+                                diadoxos = diadoxosTextbox.Text;   
                             }
                             else
                             {
-                                gb = airithmos_paroxistextBox.Text;
+                                arithmos_paroxis = airithmos_paroxistextBox.Text;
                                 // Takes the last two characters as the successor. A one-character
                                 // number makes Substring throw.
-                                text = airithmos_paroxistextBox.Text.Substring(airithmos_paroxistextBox.Text.Length - 2);                        
+                                diadoxos = airithmos_paroxistextBox.Text.Substring(airithmos_paroxistextBox.Text.Length - 2);                        
                             }
                         }
                         else
                         {
-                            gb = string.Empty;
-                            text = string.Empty;
+                            arithmos_paroxis = string.Empty;
+                            diadoxos = string.Empty;
                         }
                     }
                     
                     // Gas applications always store successor "0", overriding every branch above.
                     if (_paroxosData.power_type == "aerio")
                     {
-                        text = "0";
+                        diadoxos = "0";
                     }
                    
                     if (_paroxosData.paroxos_tagname == "Zenith" && _paroxosData.power_type == "aerio")
@@ -487,8 +487,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                     schedule2.Parameters.AddWithValue("@TKparoxis", tkparoxos);
                     schedule2.Parameters.AddWithValue("@NomimosEk", nom_epwnymiaTextbox.Texts);
                     AddSqlValue(schedule2, "@region", regionTextbox.Texts);
-                    // gb and text are the derived number and successor, not the raw text boxes.
-                    AddApplicationParameters(schedule2, ebillstr, pagias5, gb, text);
+                    // arithmos_paroxis and diadoxos are the derived number and successor, not the raw text
+                    // boxes.
+                    AddApplicationParameters(schedule2, ebillstr, pagias5, arithmos_paroxis, diadoxos);
                     schedule2.ExecuteNonQuery();
                     
                     MessageBox.Show("Επιτυχής δημιουργία αίτησης.");
