@@ -412,7 +412,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             {
                 reserve_kataxwrisi_Button.Text = "Unreserve";
                 reserve_kataxwrisi_Button.ForeColor = Dashboard.fadeForecolorGrey;
-                reserve_kataxwrisi_Button.BorderColor = Color.FromArgb(55, 61, 77);
+                reserve_kataxwrisi_Button.BorderColor = Dashboard.gridGray;
                 reserve_kataxwrisi_Button.BackColor = Color.FromArgb(34, 40, 56);
             }
         }

@@ -436,8 +436,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 ChangeReserve_UnserverButtonText();
                 SendApplication_Radio_ExeiDraft_CheckBox(kataxwrisi_kataxwrisi_radioButton, apostoli_me_mail_kataxwrisi_radioButton, exei_draft_kataxwrisi_checkBox);
                 mpalanterButton.ForeColor = Color.FromArgb(232, 248, 245);
-                mpalanterButton.BackColor = Color.FromArgb(26, 188, 156);
-                mpalanterButton.BorderColor = Color.FromArgb(26, 188, 156);
+                mpalanterButton.BackColor = Dashboard.buttonGreen;
+                mpalanterButton.BorderColor = Dashboard.buttonGreen;
                 mpalanterButton.Text = "Δρομολογήθηκε";
                 // In the registration view the customer and application fields are locked. Only
                 // the registration controls stay editable.
@@ -491,8 +491,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 // whatever height the panel already has.
                 mpalanterButton.Location = new Point(mpalanterButton.Location.X, flowLayoutPanel1.Height + flowLayoutPanel1.Location.Y + 2);
                 mpalanterButton.ForeColor = Color.FromArgb(232, 248, 245);
-                mpalanterButton.BackColor = Color.FromArgb(26, 188, 156);
-                mpalanterButton.BorderColor = Color.FromArgb(26, 188, 156);
+                mpalanterButton.BackColor = Dashboard.buttonGreen;
+                mpalanterButton.BorderColor = Dashboard.buttonGreen;
                 mpalanterButton.Text = "Ολοκλήρωση";
                 // The routing view locks fewer fields than registration. The renewal field and
                 // both agent lists are locked, but the supply number and customer fields stay
