@@ -253,7 +253,7 @@ namespace Ext_Partenrs_TopNav_Demo
                 // Populate CP form fields
                 // ---------------------------------------------------------------
                 string myDataYesOrNo = _paroxosData.mydata == "1" ? "ΝΑΙ" : "ΟΧΙ";
-                string logariasmosAddress = string.IsNullOrEmpty(_paroxosData.diefthinsi_apostolis_logariasmou) ? _paroxosData.diefthinsi_paroxis : _paroxosData.diefthinsi_apostolis_logariasmou;
+                string logariasmosAddress = string.IsNullOrEmpty(_paroxosData.diefthinsi_apostolis_logariasmou) ? _paroxosData.diefthinsi : _paroxosData.diefthinsi_apostolis_logariasmou;
                 string logariasmosTK = string.IsNullOrEmpty(_paroxosData.diefthinsi_apostolis_logariasmou) ? _paroxosData.tkpelati : _paroxosData.tk_apostolis_logariasmou;
                 string logariasmosPoli = string.IsNullOrEmpty(_paroxosData.diefthinsi_apostolis_logariasmou) ? _paroxosData.polipelati : _paroxosData.poli_apostolis_logariasmou;
 

@@ -113,7 +113,7 @@ public class PrintTests
         Assert.Equal(4, pages.Length);
         Assert.Contains("Ilektriki energeia", pages[0]);
         foreach (string value in new[] { "Kwdikos Synergati AG-001", "Onoma Παπαδόπουλος Γιώργος", "AFM 123456789", "MyData ΝΑΙ",
-                     "Arithmos Parochis 12345678901", "Address 3 Σταδίου 7", "Email Log gp@example.com", "Topos Αθήνα", "Date " + Date })
+                     "Arithmos Parochis 12345678901", "Address 3 Σταδίου 7", "Address Log Ερμού", "Email Log gp@example.com", "Topos Αθήνα", "Date " + Date })
             Assert.Contains(value, pages[0]);
         Assert.Contains("Genikoi oroi", pages[1]);
         Assert.Contains("GOSP Ilektriki energeia", pages[2]);
@@ -144,7 +144,7 @@ public class PrintTests
         new PrintDialog_Heron(revma, Date);
 
         string page = Pages(Saved("heronfill.pdf"))[0];
-        foreach (string value in new[] { "partners code AG-001", "eponimia Παπαδόπουλος Γιώργος", "paroxi address Σταδίου 7, Αθήνα, 10562", "activation Όχι", "date1 " + Date })
+        foreach (string value in new[] { "partners code AG-001", "eponimia Παπαδόπουλος Γιώργος", "paroxi address Σταδίου 7, Αθήνα, 10562", "address2 Ερμού", "activation Όχι", "date1 " + Date })
             Assert.Contains(value, page);
         Assert.True(Ticked(Saved("heronfill.pdf"), "/heron/Heron_Basic.pdf", "Check Box2"));
         Assert.False(Ticked(Saved("heronfill.pdf"), "/heron/Heron_Basic.pdf", "Check Box5"));

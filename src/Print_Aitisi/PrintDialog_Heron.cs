@@ -183,7 +183,7 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
                     //diefthinsi_apostolis_logariasmou
                     if (string.IsNullOrEmpty(_paroxosData.diefthinsi_apostolis_logariasmou))
                     {
-                        SetTextFieldValue("address2", _paroxosData.diefthinsi_paroxis);
+                        SetTextFieldValue("address2", _paroxosData.diefthinsi);
                     }
                     else
                     {
