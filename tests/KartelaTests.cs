@@ -79,6 +79,8 @@ public class KartelaTests
 
     static Action<ProsthikiPelatiDialog> Fill(string name, string afm, List<bool> stayedOpen) => d =>
     {
+        bool closing = false;
+        d.FormClosing += (s, e) => closing = true;
         Set(d, "epwnymiatextBox", name);
         Set(d, "afmtextBox", afm);
         Set(d, "tilefwnotextBox", "2101112223");
@@ -86,8 +88,8 @@ public class KartelaTests
         Set(d, "emailtextBox", "pelatis@example.com");
         Click(d, "prosthikipelatiBtn");
         Ui.Pump(() => false, 100);
-        stayedOpen.Add(d.Visible && d.DialogResult == DialogResult.None);
-        if (d.Visible) Click(d, "cancelButton");
+        stayedOpen.Add(!closing && d.DialogResult == DialogResult.None);
+        if (!closing) Click(d, "cancelButton");
     };
 
     [Fact]
@@ -157,7 +159,16 @@ public class KartelaTests
         foreach (var (name, phone, afm, message) in cases)
         {
             Select(card, 0);
-            Assert.Equal(new[] { message }, OnDialog(card, "editButton1", Edit(name, phone, afm)));
+            bool closing = false, stayedOpen = false;
+            Assert.Equal(new[] { message }, OnDialog<EditPelatiDialog>(card, "editButton1", d =>
+            {
+                d.FormClosing += (s, e) => closing = true;
+                Edit(name, phone, afm)(d);
+                Ui.Pump(() => false, 100);
+                stayedOpen = !closing;
+                if (stayedOpen) Click(d, "cancelButton");
+            }));
+            Assert.True(stayedOpen);
         }
         Assert.Equal("Σωστό Όνομα|2100000000|777777777",
             Db.Scalar("SELECT CONCAT_WS('|', epwnymia, tilefwno, afm) FROM eggrafes WHERE user_id = '9106'"));

@@ -25,9 +25,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             string epwnymiaTextbox, string tilTextbox, string AFMTextbox, string ID, string rghts, string uname, Panel form1UCpanel, UserModel model)
         {
             InitializeComponent();
-            // Setting DialogResult on the buttons closes the dialog after each Click handler
-            // returns, even when validation fails, since the handlers never cancel the close.
-            updateButton.DialogResult = DialogResult.OK;
+            // Setting DialogResult on the delete and cancel buttons closes the dialog after their
+            // Click handlers return. The update handler sets it only once the update has run, so
+            // input that fails validation keeps the dialog open.
             // Delete also closes with Cancel, so the caller cannot tell a completed delete from a
             // cancelled one by the result alone.
             deleteButton.DialogResult = DialogResult.Cancel;
@@ -132,6 +132,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 _epwnTextbox1.Texts = "";
                 _tilTextbox1.Texts = "";
                 _afmTextbox1.Texts = "";
+                DialogResult = DialogResult.OK;
             }
         }
 

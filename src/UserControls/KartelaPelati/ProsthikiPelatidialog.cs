@@ -17,7 +17,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             String qry, String rights, String username, Panel? form1UCpanel, UserModel model)
         {
             InitializeComponent();
-            prosthikipelatiBtn.DialogResult = DialogResult.OK;
             cancelButton.DialogResult = DialogResult.Cancel;
             listview1 = listView;
             query = qry;
@@ -117,9 +116,8 @@ when (ex.Number == 1062)
             else
             {
 
-                // The button's DialogResult is OK, so the form would close on every click;
-                // resetting to None keeps the dialog open after a failed insert so the user can
-                // correct the input.
+                // None keeps the dialog open after a failed insert so the user can correct the
+                // input.
                 DialogResult = DialogResult.None;
             }
 
