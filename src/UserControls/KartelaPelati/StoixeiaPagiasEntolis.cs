@@ -228,9 +228,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 
                 conn.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Σφάλμα", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
