@@ -204,6 +204,13 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Xristes {
                 }
             }
             string checkedparoxoi2 = string.Join(",", checkedparoxoi);
+            string username = usernameTextBox.Texts;
+            string password = passwordTextBox.Texts;
+            string onoma = onomatextBox.Texts;
+            string epwnymo = epwnymoTextbox.Texts;
+            string tilefwno = tilefwnoTextbox.Texts;
+            string parentid = this.UsersParent;
+            string role = this.rolecomboBox.Text;
 
             try {
                 await Task.Run(() => {
@@ -217,20 +224,20 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Xristes {
                 (@username, @password, @rights, @enabled, @onoma, @epwnymo,
                  @tilefwno, @email, @parentid, 0, @elegxos, @kataxwrisi, @role, @paroxoi, @user_code)", conn)) {
 
-                            command.Parameters.AddWithValue("@username", usernameTextBox.Texts);
-                            command.Parameters.AddWithValue("@password", passwordTextBox.Texts);
+                            command.Parameters.AddWithValue("@username", username);
+                            command.Parameters.AddWithValue("@password", password);
                             command.Parameters.AddWithValue("@rights", rightscombolower);
                             command.Parameters.AddWithValue("@enabled", enabled);
-                            command.Parameters.AddWithValue("@onoma", onomatextBox.Texts);
-                            command.Parameters.AddWithValue("@epwnymo", epwnymoTextbox.Texts);
-                            command.Parameters.AddWithValue("@tilefwno", tilefwnoTextbox.Texts);
-                            command.Parameters.AddWithValue("@email", usernameTextBox.Texts);
-                            command.Parameters.AddWithValue("@parentid", this.UsersParent);
+                            command.Parameters.AddWithValue("@onoma", onoma);
+                            command.Parameters.AddWithValue("@epwnymo", epwnymo);
+                            command.Parameters.AddWithValue("@tilefwno", tilefwno);
+                            command.Parameters.AddWithValue("@email", username);
+                            command.Parameters.AddWithValue("@parentid", parentid);
                             command.Parameters.AddWithValue("@elegxos", elegxos);
                             command.Parameters.AddWithValue("@kataxwrisi", kataxwrisi);
-                            command.Parameters.AddWithValue("@role", this.rolecomboBox.Text);
+                            command.Parameters.AddWithValue("@role", role);
                             command.Parameters.AddWithValue("@paroxoi", checkedparoxoi2);
-                            command.Parameters.AddWithValue("@user_code", this.onomatextBox.Texts + " " + this.epwnymoTextbox.Texts);
+                            command.Parameters.AddWithValue("@user_code", onoma + " " + epwnymo);
 
                             command.ExecuteNonQuery();
                         }
