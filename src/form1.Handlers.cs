@@ -326,6 +326,8 @@ namespace Ext_Partenrs_TopNav_Demo
         {
             ClearSavedCredentials();
             new LoginForm(_id, _paroxosData).Show();
+            _trayIcon?.Dispose();
+            _updateChecker?.Dispose();
             // Dispose rather than Close: the FormClosing handler does not run on this path.
             this.Dispose();
         }
