@@ -207,24 +207,23 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 
                 }
                 MySqlConnector.MySqlCommand cmd = new MySqlConnector.MySqlCommand(query, conn);
-                MySqlConnector.MySqlCommand cmd2 = new MySqlConnector.MySqlCommand(query, conn);
                 if (diefthinsi_pagia == "pagia")
                 {
                     // Null fields are sent as empty strings, so the columns get '' rather than
                     // NULL.
-                    cmd2.Parameters.AddWithValue("@iban", _neaAitisiData.iban ?? string.Empty);
-                    cmd2.Parameters.AddWithValue("@trapeza", _neaAitisiData.trapeza ?? string.Empty);
-                    cmd2.Parameters.AddWithValue("@pagia_epwnymia", _neaAitisiData.pagia_epwnymia ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@iban", _neaAitisiData.iban ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@trapeza", _neaAitisiData.trapeza ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@pagia_epwnymia", _neaAitisiData.pagia_epwnymia ?? string.Empty);
                 }
                 else
                 {
-                    cmd2.Parameters.AddWithValue("@diefthinsi", _neaAitisiData.diefthinsi_apostolis_logariasmou ?? string.Empty);
-                    cmd2.Parameters.AddWithValue("@tk", _neaAitisiData.tk_apostolis_logariasmou ?? string.Empty);
-                    cmd2.Parameters.AddWithValue("@poli", _neaAitisiData.poli_apostolis_logariasmou ?? string.Empty);
-                    cmd2.Parameters.AddWithValue("@nomos", _neaAitisiData.nomos_apostolis_logariasmou ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@diefthinsi", _neaAitisiData.diefthinsi_apostolis_logariasmou ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@tk", _neaAitisiData.tk_apostolis_logariasmou ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@poli", _neaAitisiData.poli_apostolis_logariasmou ?? string.Empty);
+                    cmd.Parameters.AddWithValue("@nomos", _neaAitisiData.nomos_apostolis_logariasmou ?? string.Empty);
                 }
-                cmd2.Parameters.AddWithValue("@id", $"{_neaAitisiData.id_pelati}");
-                cmd2.ExecuteNonQuery();
+                cmd.Parameters.AddWithValue("@id", $"{_neaAitisiData.id_pelati}");
+                cmd.ExecuteNonQuery();
 
                 conn.Close();
             }
