@@ -109,16 +109,11 @@ when (ex.Number == 1062)
 
         private void prosthikipelatiBtn_Click(object sender, EventArgs e)
         {
+            // A failed insert leaves DialogResult at None, so the dialog stays open for the user
+            // to correct the input.
             if (InsertSucflag())
             {
                 DialogResult = DialogResult.OK;
-            }
-            else
-            {
-
-                // None keeps the dialog open after a failed insert so the user can correct the
-                // input.
-                DialogResult = DialogResult.None;
             }
 
         }
