@@ -87,6 +87,7 @@ namespace Ext_Partenrs_TopNav_Demo
             // empty list instead of a listing error.
             using (var sftp = new Renci.SshNet.SftpClient(host, username, password))
             {
+                sftp.HostKeyReceived += CheckHostKey;
                 sftp.Connect();
 
                 // Προσθήκη ελέγχου αν υπάρχει ο φάκελος
@@ -106,6 +107,7 @@ namespace Ext_Partenrs_TopNav_Demo
             successful_update = false;
             using (var sftp = new Renci.SshNet.SftpClient(host, username, password))
             {
+                sftp.HostKeyReceived += CheckHostKey;
                 sftp.Connect();
 
                 var files = sftp.ListDirectory(remoteDirectory);
@@ -146,10 +148,11 @@ namespace Ext_Partenrs_TopNav_Demo
         public void CheckForSuccessfulUpdate()
         {
 
-            // rowscount is not cleared here, so each call adds the current row count to whatever
-            // it already held. The flag is only ever set to true, never back to false.
+            // The rows are counted afresh on each call, and the flag follows them: with no files left
+            // it goes back to false.
             if (_draft_edit)
             {
+                rowscount = 0;
                 foreach (DataGridViewRow row in dataGridView1.Rows)
                 {
                     rowscount++;
@@ -157,6 +160,10 @@ namespace Ext_Partenrs_TopNav_Demo
                 if (rowscount > 0)
                 {
                     _paroxosData.successful_update = true;
+                }
+                else
+                {
+                    _paroxosData.successful_update = false;
                 }
             }
         }
@@ -177,11 +184,11 @@ namespace Ext_Partenrs_TopNav_Demo
                 string[] parts = fileNameFromGrid.Split('.');
 
                 // Θέσε το όνομα του αποθηκευμένου αρχείου και τους τύπους αρχείου:
-                saveFileDialog.FileName = parts[0];
-                // Only the text before the first dot becomes the suggested name and only the
-                // second piece becomes the filter. For example, "report.pdf" gives the name
-                // "report" and the filter "|*.pdf". A name with no dot falls back to "|*.*".
-                saveFileDialog.Filter = parts.Length > 1 ? "|*." + parts[1] : "|*.*";
+                saveFileDialog.FileName = Path.GetFileNameWithoutExtension(fileNameFromGrid);
+                // The text before the last dot becomes the suggested name and the last piece
+                // becomes the filter. For example, "report.v2.pdf" gives the name "report.v2" and
+                // the filter "|*.pdf". A name with no dot falls back to "|*.*".
+                saveFileDialog.Filter = parts.Length > 1 ? "|*." + parts[parts.Length - 1] : "|*.*";
 
                 // Θέσε το αρχικό Directory στην επιφάνεια εργασίας του χρήστη
                 saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
@@ -192,17 +199,34 @@ namespace Ext_Partenrs_TopNav_Demo
                 {
                     using (var sftp = new Renci.SshNet.SftpClient(host, username, password))
                     {
-                        sftp.Connect();
-                        
-                        // The local file is created, or truncated if it already exists, before the
-                        // download starts. A failed transfer can therefore leave a partial file
-                        // behind.
-                        using (Stream fileStream = System.IO.File.Create(saveFileDialog.FileName))
+                        sftp.HostKeyReceived += CheckHostKey;
+                        try
                         {
-                            sftp.DownloadFile(remoteFilePath_fin, fileStream);
-                        }
+                            sftp.Connect();
 
-                        sftp.Disconnect();
+                            // The local file is created, or truncated if it already exists, before the
+                            // download starts. A failed transfer deletes it, so no partial file is left.
+                            using (Stream fileStream = System.IO.File.Create(saveFileDialog.FileName))
+                            {
+                                try
+                                {
+                                    sftp.DownloadFile(remoteFilePath_fin, fileStream);
+                                }
+                                catch
+                                {
+                                    fileStream.Dispose();
+                                    System.IO.File.Delete(saveFileDialog.FileName);
+                                    throw;
+                                }
+                            }
+
+                            sftp.Disconnect();
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show($"Download failed: {ex.Message}", "Error",
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
                     }
                 }
             }
@@ -231,14 +255,15 @@ namespace Ext_Partenrs_TopNav_Demo
             {
                 using (var sftp = new Renci.SshNet.SftpClient(host, username, password))
                 {
+                    sftp.HostKeyReceived += CheckHostKey;
                     try
                     {
                         sftp.Connect();
                         sftp.ChangeDirectory(remoteDirectory);
-                        // The upload stream reads the file with FileShare.Read while it is open,
-                        // so a file locked by another program fails here. The error is reported by
-                        // the catch below.
-                        using var fileStream = new FileStream(openFileDialog.FileName, FileMode.Open);
+                        // The upload stream only reads the file, so a read-only file can be sent. It
+                        // shares it for reading only while it is open, so a file that another
+                        // program is writing fails here. The error is reported by the catch below.
+                        using var fileStream = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
                         var timestamp = (DateTimeOffset)DateTime.UtcNow;
                         sftp.BufferSize = 4 * 1024;
                         // The stored name is the upload time in Unix seconds, a dash, then the
@@ -252,6 +277,7 @@ namespace Ext_Partenrs_TopNav_Demo
                     {
                         MessageBox.Show($"File is in use by another program.\n\nPlease close any programs using this file and try again.\n\nError: {ioEx.Message}",
                             "Error Occurred", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                     catch (IOException ioEx)
                     {
@@ -259,6 +285,7 @@ namespace Ext_Partenrs_TopNav_Demo
                             $"Type: {ioEx.GetType().Name}\n" +
                             $"Stack Trace: {ioEx.StackTrace}",
                             "IO Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                     catch (Exception ex)
                     {
@@ -266,6 +293,8 @@ namespace Ext_Partenrs_TopNav_Demo
                             $"Type: {ex.GetType().Name}\n" +
                             $"Stack Trace: {ex.StackTrace}",
                             "Error Occurred", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        // A failed upload ends here: no copy goes to the second server.
+                        return;
                     }
                 }
                 //upload to heph
@@ -275,20 +304,34 @@ namespace Ext_Partenrs_TopNav_Demo
                     // first.
                     using (var sftp = new Renci.SshNet.SftpClient(hephaestus_host, 2200, username, password))
                     {
-                        sftp.Connect();
-                        // The target folder on the second server is named from airithmos_paroxis,
-                        // diadoxos and ananewseis joined with no separator. It is created on first
-                        // use.
-                        if (!sftp.Exists(poseidon_remoteDirectory))
+                        sftp.HostKeyReceived += CheckHostKey;
+                        try
                         {
-                            sftp.CreateDirectory(poseidon_remoteDirectory);
+                            sftp.Connect();
+                            // The target folder on the second server is named from airithmos_paroxis,
+                            // diadoxos and ananewseis joined with no separator. It is created on first
+                            // use.
+                            if (!sftp.Exists(poseidon_remoteDirectory))
+                            {
+                                sftp.CreateDirectory(poseidon_remoteDirectory);
+                            }
+                            sftp.ChangeDirectory(poseidon_remoteDirectory);
+                            using var fileStream = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
+                            var timestamp = (DateTimeOffset)DateTime.UtcNow;
+                            sftp.BufferSize = 4 * 1024;
+                            sftp.UploadFile(fileStream, $"{timestamp.ToUnixTimeSeconds()}-{Path.GetFileName(openFileDialog.FileName)}");
+                            sftp.Disconnect();
                         }
-                        sftp.ChangeDirectory(poseidon_remoteDirectory);
-                        using var fileStream = new FileStream(openFileDialog.FileName, FileMode.Open);
-                        var timestamp = (DateTimeOffset)DateTime.UtcNow;
-                        sftp.BufferSize = 4 * 1024;
-                        sftp.UploadFile(fileStream, $"{timestamp.ToUnixTimeSeconds()}-{Path.GetFileName(openFileDialog.FileName)}");
-                        sftp.Disconnect();
+                        catch (Exception ex)
+                        {
+                            // The file is on the first server, but without its copy the upload is
+                            // not reported as successful.
+                            MessageBox.Show($"Error: {ex.Message}\n" +
+                                $"Type: {ex.GetType().Name}\n" +
+                                $"Stack Trace: {ex.StackTrace}",
+                                "Error Occurred", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                 }
                 dt_fill();
@@ -318,6 +361,7 @@ namespace Ext_Partenrs_TopNav_Demo
             {
                 using (var sftp = new Renci.SshNet.SftpClient(host, username, password))
                 {
+                    sftp.HostKeyReceived += CheckHostKey;
                     try
                     {
                         sftp.Connect();
@@ -350,6 +394,21 @@ namespace Ext_Partenrs_TopNav_Demo
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// A server is trusted only when the user's known_hosts lists its key for that host, as
+        /// OpenSSH checks it ("host" on port 22, "[host]:port" on another port). Any other key
+        /// ends the connection before the credentials are sent.
+        /// </summary>
+        private static void CheckHostKey(object sender, Renci.SshNet.Common.HostKeyEventArgs e)
+        {
+            var server = ((Renci.SshNet.BaseClient)sender).ConnectionInfo;
+            string name = server.Port == 22 ? server.Host : $"[{server.Host}]:{server.Port}";
+            string knownHosts = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".ssh", "known_hosts");
+            e.CanTrust = System.IO.File.Exists(knownHosts) && System.IO.File.ReadLines(knownHosts)
+                .Select(line => line.Split(' '))
+                .Any(entry => entry.Length >= 3 && entry[0].Split(',').Contains(name) && entry[1] == e.HostKeyName && entry[2] == Convert.ToBase64String(e.HostKey));
         }
 
         private void uploadButton_Click(object sender, EventArgs e)

@@ -69,6 +69,12 @@ Match User $SFTP_USER
   AllowTcpForwarding no
 CONF
   /usr/sbin/sshd -f "$run/sshd_config" -E "$run/sshd.log"
+  # The program trusts an SFTP server only by its key in ~/.ssh/known_hosts: list this one's.
+  mkdir -p ~/.ssh && chmod 700 ~/.ssh
+  key="$(cut -d' ' -f1,2 "$run/ssh_host_ed25519_key.pub")"
+  for entry in "$DB_HOST $key" "[$DB_HOST]:2200 $key"; do
+    grep -qxF "$entry" ~/.ssh/known_hosts 2>/dev/null || echo "$entry" >> ~/.ssh/known_hosts
+  done
 }
 
 start_web() {

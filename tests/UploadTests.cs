@@ -179,6 +179,56 @@ public class UploadTests
         Assert.Equal(2, Rows(dialog).Length);
         Assert.Equal(new[] { copy }, Names(Hephaestus, 2200));
         dialog.Close();
+
+        // A file that another program holds open for reading only is still sent.
+        dialog = Open(data, true, "draft");
+        string held = LocalFile("held.pdf", "h");
+        using (new FileStream(held, FileMode.Open, FileAccess.Read, FileShare.Read))
+            Ui.Dialogs(() => Choose(Ui.Field<OpenFileDialog>(dialog, "openFileDialog"), held,
+                () => Ui.Field<Button>(dialog, "uploadButton").PerformClick()));
+        Assert.Equal(3, Rows(dialog).Length);
+        dialog.Close();
+    }
+
+    [Fact]
+    public void AFailedUploadIsReportedAndNotCopiedOnOrCalledSuccessful()
+    {
+        Folder(Hephaestus);
+        // Odin's folder is gone when the user uploads: the error is shown and Hephaestus gets no copy.
+        Folder(Odin);
+        var dialog = Open(Aitisi(), false, "draft");
+        Folder(Odin);
+        var shown = Ui.Dialogs(() => Choose(Ui.Field<OpenFileDialog>(dialog, "openFileDialog"), LocalFile("scan.pdf", "s"),
+            () => Ui.Field<Button>(dialog, "uploadButton").PerformClick()));
+        Assert.StartsWith("Error: ", Assert.Single(shown));
+        Assert.Null(Names(Hephaestus, 2200));
+        dialog.Close();
+
+        // Hephaestus refuses its copy: the error is shown in place of the success message.
+        dialog = Open(Aitisi(), false, "draft");
+        dialog.poseidon_remoteDirectory = Hephaestus + "/missing/folder";
+        shown = Ui.Dialogs(() => Choose(Ui.Field<OpenFileDialog>(dialog, "openFileDialog"), LocalFile("scan.pdf", "s"),
+            () => Ui.Field<Button>(dialog, "uploadButton").PerformClick()));
+        Assert.StartsWith("Error: ", Assert.Single(shown));
+        Assert.Single(Names(Odin));
+        dialog.Close();
+    }
+
+    [Fact]
+    public void AServerWhoseKeyKnownHostsDoesNotListIsRefused()
+    {
+        string knownHosts = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".ssh", "known_hosts");
+        string listed = File.ReadAllText(knownHosts);
+        try
+        {
+            // The same host listed with another key, as an impostor's would be.
+            File.WriteAllText(knownHosts, Regex.Replace(listed, @"ssh-ed25519 \S+", "ssh-ed25519 AAAAC3NzaC1lZDI1NTE5AAAAIAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAA"));
+            Assert.Throws<Renci.SshNet.Common.SshConnectionException>(() => Open(Aitisi(), true, "draft"));
+        }
+        finally
+        {
+            File.WriteAllText(knownHosts, listed);
+        }
     }
 
     [Fact]
@@ -194,13 +244,31 @@ public class UploadTests
 
         Assert.Equal("1700000000-report", suggested);
         Assert.Equal("περιεχόμενο", File.ReadAllText(target));
+
+        // A name with more dots keeps all but the last in the name, and the last as the type.
+        Folder(Odin, ("1700000000-report.v2.pdf", "v2"), ("gone.pdf", "G"));
+        dialog = Open(Aitisi(), true, "elegxos_view");
+        var save = Ui.Field<SaveFileDialog>(dialog, "saveFileDialog");
+        File.Delete(target);
+        Assert.Equal("1700000000-report.v2", Choose(save, target, () => Click(dialog, "Action", "1700000000-report.v2.pdf")));
+        Assert.Equal("|*.pdf", save.Filter);
+
+        // A file gone from the server by the time it is downloaded is reported, and no empty file is left.
+        string lost = LocalFile("lost.pdf", "");
+        File.Delete(lost);
+        Folder(Odin, ("1700000000-report.v2.pdf", "v2"));
+        var shown = Ui.Dialogs(() => Choose(save, lost, () => Click(dialog, "Action", "gone.pdf")));
+        dialog.Close();
+        Assert.StartsWith("Download failed: ", Assert.Single(shown));
+        Assert.False(File.Exists(lost));
     }
 
     [Fact]
     public void DeleteAsksFirstAndRemovesTheFileFromTheServer()
     {
         Folder(Odin, ("keep.pdf", "K"), ("gone.pdf", "G"));
-        var dialog = Open(Aitisi(), true, "draft");
+        var data = Aitisi();
+        var dialog = Open(data, true, "draft");
 
         // Answering No keeps it.
         Assert.Equal(new[] { "Are you sure you want to delete \"gone.pdf\"?" },
@@ -217,7 +285,12 @@ public class UploadTests
         Assert.Equal(new[] { "Are you sure you want to delete \"keep.pdf\"?", "File not found on server." },
             Ui.Dialogs(() => Click(dialog, "Delete", "keep.pdf"), DialogResult.Yes));
         Assert.Equal(new[] { "other.pdf" }, Rows(dialog));
+
+        // With every file deleted the edited draft no longer counts as having its files.
+        Ui.Dialogs(() => Click(dialog, "Delete", "other.pdf"), DialogResult.Yes);
+        Assert.Empty(Rows(dialog));
         dialog.Close();
+        Assert.False(data.successful_update);
     }
 
     [Fact]
