@@ -129,8 +129,13 @@ public class ElegxosTests
             F<CheckBox>(uc, "epeigon_checkBox").Checked = true;
             F<ComboBox>(uc, "paketo_sindesis_comboBox").Text = "Zenith_Epaggelmatiko";
             F<RadioButton>(uc, "kataxwrisi_toggle").Checked = true;
-            F<TextBox>(uc, "emailTextbox").Text = "new@example.com";
             Assert.True(F<CustomButton>(uc, "kataxwrisi_Button").Enabled);
+            // An e-mail too long for its column is refused by the database: the error is shown and
+            // the application stays on screen, and the next save goes through.
+            F<TextBox>(uc, "emailTextbox").Text = new string('e', 190) + "@example.com";
+            Assert.StartsWith("Error: ", Assert.Single(Ui.Dialogs(() => Click(uc, "kataxwrisi_Button_Click"))));
+            Assert.True(uc.Visible);
+            F<TextBox>(uc, "emailTextbox").Text = "new@example.com";
             var msgs = Ui.Dialogs(() => Click(uc, "kataxwrisi_Button_Click"));
             Assert.Equal(new[] { "Η αίτηση είναι σε κατάσταση \"'Προς Καταχώρηση'\"." }, msgs);
             Assert.Equal("Προς Καταχώρηση", Col("status"));
@@ -220,6 +225,10 @@ public class ElegxosTests
                 "agent_comboBox", "master_agent_comboBox", "paketo_sindesis_comboBox", "project_comboBox" };
             string Items() => string.Join("|", lists.Select(l => string.Join(",", F<ComboBox>(uc, l).Items.Cast<object>())));
             var loaded = Items();
+            // A contract code too long for its column is refused by the database; the next save goes through.
+            F<TextBox>(uc, "kwdikos_simvasis_crmTextbox").Text = new string('K', 101);
+            Assert.StartsWith("Error: ", Assert.Single(Ui.Dialogs(() => Click(uc, "apothikefsi_kataxwrisi_Button_Click"))));
+            F<TextBox>(uc, "kwdikos_simvasis_crmTextbox").Text = "CRM-1";
             var msgs = Ui.Dialogs(() => Click(uc, "apothikefsi_kataxwrisi_Button_Click"));
             Assert.Equal(new[] { "Η αίτηση αποθεκύτηκε επιτυχώς." }, msgs);
             Assert.Equal("Εκκρεμότητα|λείπει υπογραφή|Αποστολή με mail||Ελεγκτή Ελένη",
@@ -241,6 +250,13 @@ public class ElegxosTests
             var msgs = Ui.Dialogs(() => Click(uc, "mpalanterButton_Click_1"));
             Assert.Equal(new[] { "Συμπληρώστε κωδικό σύμβασης CRM" }, msgs);
             Assert.Equal("Προς Καταχώρηση", Col("status"));
+
+            // A code too long for its column is refused by the database: the error is shown, the
+            // application stays, and the next routing goes through.
+            F<TextBox>(uc, "kwdikos_simvasis_crmTextbox").Text = new string('K', 101);
+            Assert.StartsWith("Error: ", Assert.Single(Ui.Dialogs(() => Click(uc, "mpalanterButton_Click_1"))));
+            Assert.Equal("Προς Καταχώρηση", Col("status"));
+            Assert.False(uc.IsDisposed);
 
             F<TextBox>(uc, "kwdikos_simvasis_crmTextbox").Text = "CRM-77";
             msgs = Ui.Dialogs(() => Click(uc, "mpalanterButton_Click_1"));

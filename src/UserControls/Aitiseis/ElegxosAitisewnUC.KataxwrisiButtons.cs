@@ -69,7 +69,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             try
             {
                 // The shared dbconnect connection is opened and closed around each command.
-                // Opening it while it is already open throws an exception.
+                // Opening it while it is already open throws an exception, so the finally below
+                // closes it when a command fails.
                 MySqlConnection conn = Classes.dbconnect.conn;
                 conn.Open();
 
@@ -143,6 +144,10 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                                 "Stack Trace: " + ex.StackTrace,
                                 "Error Occurred", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         private void apothikefsi_kataxwrisi_Button_Click(object sender, EventArgs e)
@@ -201,6 +206,10 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                                 "Stack Trace: " + ex2.StackTrace,
                                 "Error Occurred", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                conn.Close();
+            }
         }
         #endregion
         private void reserve_kataxwrisi_Button_Click(object sender, EventArgs e)
@@ -242,6 +251,10 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                                     "Type: " + ex.GetType().Name + "\n" +
                                     "Stack Trace: " + ex.StackTrace,
                                     "Error Occurred", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                finally
+                {
+                    conn.Close();
                 }
             }
             else { return; }
@@ -391,19 +404,25 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
         {
             string applier_reserve = null;
 
-            conn.Open();
-
-            MySqlCommand command = new MySqlCommand("SELECT applier_reserve FROM applications WHERE id = @Id", conn);
-            command.Parameters.AddWithValue("@Id", neaAitisiData.id_aitisis);
-            MySqlDataReader reader1 = command.ExecuteReader();
-            // The loop keeps the last row read. Since the lookup is by id, at most one row is
-            // expected.
-            while (reader1.Read())
+            // Closing the connection in the finally also releases the reader, on an error too.
+            try
             {
-                applier_reserve = reader1["applier_reserve"].ToString();
-            }
+                conn.Open();
 
-            conn.Close();
+                MySqlCommand command = new MySqlCommand("SELECT applier_reserve FROM applications WHERE id = @Id", conn);
+                command.Parameters.AddWithValue("@Id", neaAitisiData.id_aitisis);
+                MySqlDataReader reader1 = command.ExecuteReader();
+                // The loop keeps the last row read. Since the lookup is by id, at most one row is
+                // expected.
+                while (reader1.Read())
+                {
+                    applier_reserve = reader1["applier_reserve"].ToString();
+                }
+            }
+            finally
+            {
+                conn.Close();
+            }
 
             // The comparison is by string. A NULL column comes back as DBNull, and its ToString()
             // gives "", so an unreserved row never matches a non-empty model.id. If no row is
@@ -425,19 +444,34 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             string _date = today.ToString("yyyy-MM-dd HH:mm:ss"); //"2029-10-15 10:35:55"
 
             MySqlConnection conn = Classes.dbconnect.conn;
-            // Unlike the other database handlers, nothing here is wrapped in try/catch. A failed
-            // open or insert goes to the caller unhandled, and the connection stays open.
-            conn.Open();
+            // A failed open or insert is shown and keeps the typed comment; the connection is
+            // closed either way.
+            try
+            {
+                conn.Open();
 
-            string onomatepwnymo = model.surname + " " + model.name;
-            var cmd = new MySqlCommand("INSERT INTO comments (user, date, message, app_id) VALUES (@User, @Date, @Message, @AppId)", conn);
+                string onomatepwnymo = model.surname + " " + model.name;
+                var cmd = new MySqlCommand("INSERT INTO comments (user, date, message, app_id) VALUES (@User, @Date, @Message, @AppId)", conn);
 
-            cmd.Parameters.AddWithValue("@User", onomatepwnymo);
-            cmd.Parameters.AddWithValue("@Date", _date);
-            cmd.Parameters.AddWithValue("@Message", sxolia_dromologimenes_Textbox.Text);
-            cmd.Parameters.AddWithValue("@AppId", neaAitisiData.id_aitisis);
-            cmd.ExecuteNonQuery();
-            conn.Close();
+                cmd.Parameters.AddWithValue("@User", onomatepwnymo);
+                cmd.Parameters.AddWithValue("@Date", _date);
+                cmd.Parameters.AddWithValue("@Message", sxolia_dromologimenes_Textbox.Text);
+                cmd.Parameters.AddWithValue("@AppId", neaAitisiData.id_aitisis);
+                cmd.ExecuteNonQuery();
+                conn.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error: " + ex.Message + "\n" +
+                                "Type: " + ex.GetType().Name + "\n" +
+                                "Stack Trace: " + ex.StackTrace,
+                                "Error Occurred", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            finally
+            {
+                conn.Close();
+            }
 
             // Refresh comments area
             sxolia_dromologimenes_Textbox.ResetText();
@@ -498,27 +532,44 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 
 
                     MySqlConnection conn = Classes.dbconnect.conn;
-                    conn.Open();
+                    // A failed update is shown and the application stays on screen; the
+                    // connection is closed either way.
+                    try
+                    {
+                        conn.Open();
 
-                    DateTime today = DateTime.Now;
-                    string _date = today.ToString("yyyy-MM-dd"); //"2029-10-15 10:35:55"
+                        DateTime today = DateTime.Now;
+                        string _date = today.ToString("yyyy-MM-dd"); //"2029-10-15 10:35:55"
 
-                    // Routing stamps completed_date with the date only and sets status to
-                    // "Δρομολογήθηκε". It also writes the current user into applier_reserve, so
-                    // the application stays reserved by whoever routed it.
-                    var cmd = new MySqlCommand("UPDATE applications SET completed_date = @Date, status=@Status, applier_reserve=@ApplierReserve, paroxos_code = @ParoxosCode, send_application = @SendApplication, draft = @Draft, comments_user = @CommentsUser, modifiedby = @ModifiedBy WHERE ID=@Id", conn);
-                    
-                    cmd.Parameters.AddWithValue("@Date", _date);
-                    cmd.Parameters.AddWithValue("@Status", neaAitisiData.status);
-                    cmd.Parameters.AddWithValue("@ApplierReserve", model.id);
-                    cmd.Parameters.AddWithValue("@ParoxosCode", neaAitisiData.kwdikos_simvasis_crm);
-                    cmd.Parameters.AddWithValue("@SendApplication", neaAitisiData.send_application);
-                    cmd.Parameters.AddWithValue("@Draft", neaAitisiData.exeidraft);
-                    cmd.Parameters.AddWithValue("@CommentsUser", neaAitisiData.comments_user);
-                    cmd.Parameters.AddWithValue("@ModifiedBy", onomatepwnimo);
-                    cmd.Parameters.AddWithValue("@Id", neaAitisiData.id_aitisis);
-                    cmd.ExecuteNonQuery();
-                    conn.Close();
+                        // Routing stamps completed_date with the date only and sets status to
+                        // "Δρομολογήθηκε". It also writes the current user into applier_reserve, so
+                        // the application stays reserved by whoever routed it.
+                        var cmd = new MySqlCommand("UPDATE applications SET completed_date = @Date, status=@Status, applier_reserve=@ApplierReserve, paroxos_code = @ParoxosCode, send_application = @SendApplication, draft = @Draft, comments_user = @CommentsUser, modifiedby = @ModifiedBy WHERE ID=@Id", conn);
+
+                        cmd.Parameters.AddWithValue("@Date", _date);
+                        cmd.Parameters.AddWithValue("@Status", neaAitisiData.status);
+                        cmd.Parameters.AddWithValue("@ApplierReserve", model.id);
+                        cmd.Parameters.AddWithValue("@ParoxosCode", neaAitisiData.kwdikos_simvasis_crm);
+                        cmd.Parameters.AddWithValue("@SendApplication", neaAitisiData.send_application);
+                        cmd.Parameters.AddWithValue("@Draft", neaAitisiData.exeidraft);
+                        cmd.Parameters.AddWithValue("@CommentsUser", neaAitisiData.comments_user);
+                        cmd.Parameters.AddWithValue("@ModifiedBy", onomatepwnimo);
+                        cmd.Parameters.AddWithValue("@Id", neaAitisiData.id_aitisis);
+                        cmd.ExecuteNonQuery();
+                        conn.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("Error: " + ex.Message + "\n" +
+                                        "Type: " + ex.GetType().Name + "\n" +
+                                        "Stack Trace: " + ex.StackTrace,
+                                        "Error Occurred", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    finally
+                    {
+                        conn.Close();
+                    }
                     MessageBox.Show("Η αίτηση δρομολογήθηκε επιτυχώς.");
                     mpalanterButton.BackColor = Color.Gray;
 
