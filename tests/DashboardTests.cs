@@ -183,6 +183,10 @@ public class DashboardTests : IDisposable
         Seed();
         var dash = OpenAgent();
         var pending = Grid(dash, "aitiseis_me_ekkremotita_gridview");
+        // A double-click on a header of either grid (row -1, as Windows' grid reports it) opens nothing
+        foreach (var name in new[] { "nees_aitiseis_gridview", "aitiseis_me_ekkremotita_gridview" })
+            Ui.Call(dash, name + "_CellContentDoubleClick", Grid(dash, name), new DataGridViewCellEventArgs(Grid(dash, name).Columns["epwnymia"].Index, -1));
+        Assert.IsType<Dashboard>(form.form1panel.Controls[0]);
         // As the grid reports a double-click on a cell
         var msgs = Ui.Dialogs(() => Ui.Call(pending, "OnCellDoubleClick",
             new DataGridViewCellEventArgs(pending.Columns["epwnymia"].Index, Row(pending, "4403").Index)));
@@ -253,6 +257,12 @@ public class DashboardTests : IDisposable
         Assert.Equal(8, Ids(grid).Count);
         Ui.Call(dash, "refresh_timer_Tick", null, EventArgs.Empty);
         Assert.Equal(8, Ids(grid).Count);
+
+        // The refresh button reloads at once, then rests for two minutes
+        Db.Exec("INSERT INTO applications (id, status, date, paroxos, agent_app_id) VALUES (4413, 'New', '2025-03-13', 'Zenith', '441')");
+        Ui.Call(dash, "refresh_Button_Click", null, EventArgs.Empty);
+        Assert.Equal(9, Ids(grid).Count);
+        Assert.False(Ui.Field<Control>(dash, "refresh_Button").Enabled);
     }
 
     [Fact]

@@ -293,14 +293,15 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls
         private async void refresh_Button_Click(object sender, EventArgs e)
         {
             refresh_Button.Enabled = false;
-            // The button stays disabled for two minutes and the reload happens only after that
-            // wait. The UI is not blocked because the wait is awaited.
-            await System.Threading.Tasks.Task.Delay(TimeSpan.FromMinutes(2));
 
             Dashboard_Load(sender, e);
 
             // Assignes where filterString comes from
             ApplyFilterUsingDataView(filterString, dataGridView);
+
+            // The reload happens at once; the button then stays disabled for two minutes. The UI
+            // is not blocked because the wait is awaited.
+            await System.Threading.Tasks.Task.Delay(TimeSpan.FromMinutes(2));
 
             refresh_Button.Enabled = true;
         }
@@ -1122,8 +1123,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls
         {
             // Opens the read-only view of the application. Its id and provider go through
             // _paroxosData, the same object the edit path uses.
+            // RowIndex is -1 for a double-click on the header, which is ignored.
+            if (e.RowIndex < 0) return;
             string id = null;
-            // RowIndex is not checked here. A double-click on a header row would throw.
             id = nees_aitiseis_gridview.Rows[e.RowIndex].Cells["id"].Value?.ToString() ?? "Value is null";
             _paroxosData.id_aitisis = id;
 
@@ -1146,6 +1148,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls
         // On double click datagridview 1
         private void aitiseis_me_ekkremotita_gridview_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             string id = null;
             id = aitiseis_me_ekkremotita_gridview.Rows[e.RowIndex].Cells["id"].Value?.ToString() ?? "Value is null";
             _paroxosData.id_aitisis = id;
