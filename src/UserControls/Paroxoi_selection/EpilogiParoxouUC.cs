@@ -172,12 +172,13 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
             _paroxosData.power_name_gr = btn.Text.ToString();
 
             // The new form is added on top of the host panel and this control is only sent back,
-            // not removed, so it stays alive underneath.
+            // not removed, so it stays alive underneath. It is brought to the front once it is in
+            // the panel; before that it has no place in its order.
             NeaAitisi _form = new NeaAitisi(model, rights, autoComplete, _form1panel,
                 rememberme, this._form, _paroxosData, _draft_Edit , _id_aitisis_cellValue, _code, listaParoxwn, aitiseisbtnname, uname, _id);
             _form.Dock = DockStyle.Fill;
-            _form.BringToFront();
             _form1panel.Controls.Add(_form);
+            _form.BringToFront();
             this.SendToBack();
         }
 
