@@ -757,18 +757,33 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             // 14:07:09", which MySQL reads as a DATETIME value.
             string formattedTime = currentTime.ToString("yyyy-MM-dd HH:mm:ss");
             var connection = dbconnect.conn;
-            connection.Open();
-            using (var command = new MySqlCommand("INSERT INTO comments (user, date, message, app_id) VALUES (@User, @Date, @Message, @AppId)", connection))
+            try
             {
-                command.Parameters.AddWithValue("@User", onomatepwnimo);
-                command.Parameters.AddWithValue("@Date", formattedTime);
-                command.Parameters.AddWithValue("@Message", sxolia2_Textbox.Text);
-                command.Parameters.AddWithValue("@AppId", neaAitisiData.id_aitisis);
-                command.ExecuteNonQuery();
+                connection.Open();
+                using (var command = new MySqlCommand("INSERT INTO comments (user, date, message, app_id) VALUES (@User, @Date, @Message, @AppId)", connection))
+                {
+                    command.Parameters.AddWithValue("@User", onomatepwnimo);
+                    command.Parameters.AddWithValue("@Date", formattedTime);
+                    command.Parameters.AddWithValue("@Message", sxolia2_Textbox.Text);
+                    command.Parameters.AddWithValue("@AppId", neaAitisiData.id_aitisis);
+                    command.ExecuteNonQuery();
+                }
+                connection.Close();
             }
-            connection.Close();
-            // The text box is cleared only after the insert succeeds, so a failed insert keeps the
-            // typed text.
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error: " + ex.Message + "\n" +
+                                "Type: " + ex.GetType().Name + "\n" +
+                                "Stack Trace: " + ex.StackTrace,
+                                "Error Occurred", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            finally
+            {
+                connection.Close();
+            }
+            // The text box is cleared only after the insert succeeds, so a failed insert, shown
+            // above, keeps the typed text.
             sxolia2_Textbox.ResetText();
 
             GetCommentsTable();
