@@ -157,14 +157,7 @@ namespace Ext_Partenrs_TopNav_Demo
                 {
                     rowscount++;
                 }
-                if (rowscount > 0)
-                {
-                    _paroxosData.successful_update = true;
-                }
-                else
-                {
-                    _paroxosData.successful_update = false;
-                }
+                _paroxosData.successful_update = rowscount > 0;
             }
         }
 
@@ -405,10 +398,11 @@ namespace Ext_Partenrs_TopNav_Demo
         {
             var server = ((Renci.SshNet.BaseClient)sender).ConnectionInfo;
             string name = server.Port == 22 ? server.Host : $"[{server.Host}]:{server.Port}";
+            string key = Convert.ToBase64String(e.HostKey);
             string knownHosts = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".ssh", "known_hosts");
             e.CanTrust = System.IO.File.Exists(knownHosts) && System.IO.File.ReadLines(knownHosts)
                 .Select(line => line.Split(' '))
-                .Any(entry => entry.Length >= 3 && entry[0].Split(',').Contains(name) && entry[1] == e.HostKeyName && entry[2] == Convert.ToBase64String(e.HostKey));
+                .Any(entry => entry.Length >= 3 && entry[0].Split(',').Contains(name) && entry[1] == e.HostKeyName && entry[2] == key);
         }
 
         private void uploadButton_Click(object sender, EventArgs e)
