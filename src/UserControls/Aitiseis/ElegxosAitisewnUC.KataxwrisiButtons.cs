@@ -458,7 +458,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 cmd.Parameters.AddWithValue("@Message", sxolia_dromologimenes_Textbox.Text);
                 cmd.Parameters.AddWithValue("@AppId", neaAitisiData.id_aitisis);
                 cmd.ExecuteNonQuery();
-                conn.Close();
             }
             catch (Exception ex)
             {
@@ -556,7 +555,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                         cmd.Parameters.AddWithValue("@ModifiedBy", onomatepwnimo);
                         cmd.Parameters.AddWithValue("@Id", neaAitisiData.id_aitisis);
                         cmd.ExecuteNonQuery();
-                        conn.Close();
                     }
                     catch (Exception ex)
                     {

@@ -768,7 +768,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                     command.Parameters.AddWithValue("@AppId", neaAitisiData.id_aitisis);
                     command.ExecuteNonQuery();
                 }
-                connection.Close();
             }
             catch (Exception ex)
             {
